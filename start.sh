@@ -5,5 +5,5 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 source db/setup.sh >/dev/null
-dotnet build Host/Host.csproj -nologo -v quiet -clp:"ErrorsOnly;NoSummary"
+build=$(dotnet build Host/Host.csproj -nologo -v quiet 2>&1) || { echo "$build"; exit 1; }
 exec mono Host/bin/Debug/net48/Host.exe "$@"

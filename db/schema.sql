@@ -58,3 +58,23 @@ LANGUAGE sql AS $$
         VALUES ("P_ID", 'WFL_PURCHASE_ORDER_UPDATE_NEW', "P_IS_APPROVED", "ACTION_CODE", "P_USERNAME", "P_STP_ID", "P_NOTE", "CRG_BRN_ID", "CRG_COM_ID")
         RETURNING id;
 $$;
+
+-- The last approval: the order is fully approved.
+CREATE FUNCTION WFL_ORDERS_FULLY_APPROVE("P_ID" text, "P_USERNAME" text, "ACTION_CODE" text, "P_STP_ID" text,
+        "CRG_BRN_ID" text, "CRG_COM_ID" text, "P_IS_APPROVED" text DEFAULT NULL, "P_NOTE" text DEFAULT NULL) RETURNS integer
+LANGUAGE sql AS $$
+    UPDATE purchase_order SET fully_approved = true, is_approved = coalesce("P_IS_APPROVED", is_approved) WHERE po_id = "P_ID";
+    INSERT INTO purchase_order_history (po_id, procedure, is_approved, action_code, username, stp_id, note, brn_id, com_id)
+        VALUES ("P_ID", 'WFL_ORDERS_FULLY_APPROVE', "P_IS_APPROVED", "ACTION_CODE", "P_USERNAME", "P_STP_ID", "P_NOTE", "CRG_BRN_ID", "CRG_COM_ID")
+        RETURNING id;
+$$;
+
+-- A step of the approval procedure that sends the order back to be entered again.
+CREATE FUNCTION WFL_Order_RESET_NEW("P_ID" text, "P_USERNAME" text, "ACTION_CODE" text, "P_STP_ID" text,
+        "CRG_BRN_ID" text, "CRG_COM_ID" text, "P_IS_APPROVED" text DEFAULT NULL, "P_NOTE" text DEFAULT NULL) RETURNS integer
+LANGUAGE sql AS $$
+    UPDATE purchase_order SET is_approved = coalesce("P_IS_APPROVED", is_approved) WHERE po_id = "P_ID";
+    INSERT INTO purchase_order_history (po_id, procedure, is_approved, action_code, username, stp_id, note, brn_id, com_id)
+        VALUES ("P_ID", 'WFL_Order_RESET_NEW', "P_IS_APPROVED", "ACTION_CODE", "P_USERNAME", "P_STP_ID", "P_NOTE", "CRG_BRN_ID", "CRG_COM_ID")
+        RETURNING id;
+$$;
