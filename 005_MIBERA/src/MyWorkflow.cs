@@ -4,23 +4,11 @@ using System.ComponentModel.Design;
 using System.Data;
 using System.Workflow.ComponentModel;
 using System.Workflow.ComponentModel.Compiler;
-using System.Workflow.ComponentModel.Serialization;
-using System.Workflow.ComponentModel.Design;
 using System.Workflow.Runtime;
 using System.Workflow.Activities;
 using System.Workflow.Activities.Rules;
-using Microsoft.SharePoint;
-using Microsoft.SharePoint.WorkflowActions;
-using MIBERA.Core.Utility;
-using MIBERA.Core.Entity;
-using MIBERA.Document;
-using MIBERA.DataHelper;
-using MIBERA.ApprovalLogic;
-using Microsoft.SharePoint.Administration;
 using MIBERA.Workflow.DocumentBase;
 using MIBERA.Workflow.Activities;
-using MIBERA.Workflow.Expressions;
-using MIBERA.BusinessLogic.Workflow;
 
 
 namespace MIBERA
