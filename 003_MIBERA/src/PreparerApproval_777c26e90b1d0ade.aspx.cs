@@ -6,13 +6,7 @@ using System.Workflow.Runtime;
 using System.Security.Principal;
 using MIBERA.Workflow;
 using MIBERA.Workflow.Activities;
-using MIBERA.Workflow.Helpers;
 using MIBERA.Workflow.DocumentBase;
-using MIBERA.Workflow.BC;
-using MIBERA.Workflow.BC.HR.EmployeeBC;
-using MIBERA.Workflow.BC.Org.UserBC;
-using MIBERA.Workflow.BC.Org.ItemBC;
-using MIBERA.Workflow.Helpers.UserDelegatation;
 
 namespace MIBERA {
 	public partial class MyWorkflow : MIBERA.Workflow.Activities.SquentialWF {
@@ -100,6 +94,8 @@ namespace MIBERA {
 			InitializeComponent();
 		}
 
+		public static System.Workflow.ComponentModel.DependencyProperty WFInstanceIDProperty = System.Workflow.ComponentModel.DependencyProperty.Register("WFInstanceID", typeof(System.Guid), typeof(MIBERA.MyWorkflow));
+		
 		/// <summary>
 		/// The runtime identity of this run, held in the workflow's dependency property store like
 		/// every other property in this class. Storing it there rather than in a plain field lets
@@ -117,6 +113,8 @@ namespace MIBERA {
 			}
 		}
 		
+		public static System.Workflow.ComponentModel.DependencyProperty InitiatorProperty = System.Workflow.ComponentModel.DependencyProperty.Register("Initiator", typeof(string), typeof(MIBERA.MyWorkflow));
+		
 		/// <summary>
 		/// Holds the user who started the document, as a plain string; nothing here checks its
 		/// format.
@@ -129,6 +127,8 @@ namespace MIBERA {
 				base.SetValue(MyWorkflow.InitiatorProperty, value);
 			}
 		}
+		
+		public static System.Workflow.ComponentModel.DependencyProperty DocumentProperty = System.Workflow.ComponentModel.DependencyProperty.Register("Document", typeof(MIBERA.Workflow.DocumentBase.IDocument), typeof(MIBERA.MyWorkflow));
 		
 		/// <summary>
 		/// The document being routed. Approval, rejection and database steps act on whatever object
@@ -143,6 +143,8 @@ namespace MIBERA {
 			}
 		}
 		
+		public static System.Workflow.ComponentModel.DependencyProperty ctrlProcurementsectionheadtbValueProperty = System.Workflow.ComponentModel.DependencyProperty.Register("ctrlProcurementsectionheadtbValue", typeof(string), typeof(MIBERA.MyWorkflow));
+		
 		/// <summary>
 		/// Each form control is carried as a Value and Text pair. Setting one of the pair leaves
 		/// the other unchanged, so code that updates a selection should set both.
@@ -156,6 +158,8 @@ namespace MIBERA {
 			}
 		}
 		
+		public static System.Workflow.ComponentModel.DependencyProperty ctrlProcurementsectionheadtbTextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("ctrlProcurementsectionheadtbText", typeof(string), typeof(MIBERA.MyWorkflow));
+		
 		public string ctrlProcurementsectionheadtbText {
 			get {
 				return ((string)(base.GetValue(MyWorkflow.ctrlProcurementsectionheadtbTextProperty)));
@@ -164,6 +168,8 @@ namespace MIBERA {
 				base.SetValue(MyWorkflow.ctrlProcurementsectionheadtbTextProperty, value);
 			}
 		}
+		
+		public static System.Workflow.ComponentModel.DependencyProperty ctrlOrderNumberTBValueProperty = System.Workflow.ComponentModel.DependencyProperty.Register("ctrlOrderNumberTBValue", typeof(string), typeof(MIBERA.MyWorkflow));
 		
 		/// <summary>
 		/// The order number is kept as text, so leading zeros and any non-numeric characters pass
@@ -178,6 +184,8 @@ namespace MIBERA {
 			}
 		}
 		
+		public static System.Workflow.ComponentModel.DependencyProperty ctrlOrderNumberTBTextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("ctrlOrderNumberTBText", typeof(string), typeof(MIBERA.MyWorkflow));
+		
 		public string ctrlOrderNumberTBText {
 			get {
 				return ((string)(base.GetValue(MyWorkflow.ctrlOrderNumberTBTextProperty)));
@@ -186,6 +194,8 @@ namespace MIBERA {
 				base.SetValue(MyWorkflow.ctrlOrderNumberTBTextProperty, value);
 			}
 		}
+		
+		public static System.Workflow.ComponentModel.DependencyProperty wfRadioButtonList13024ValueProperty = System.Workflow.ComponentModel.DependencyProperty.Register("wfRadioButtonList13024Value", typeof(string), typeof(MIBERA.MyWorkflow));
 		
 		/// <summary>
 		/// The numeric suffix is part of the bound property name. Renaming it means renaming every
@@ -200,6 +210,8 @@ namespace MIBERA {
 			}
 		}
 		
+		public static System.Workflow.ComponentModel.DependencyProperty wfRadioButtonList13024TextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("wfRadioButtonList13024Text", typeof(string), typeof(MIBERA.MyWorkflow));
+		
 		public string wfRadioButtonList13024Text {
 			get {
 				return ((string)(base.GetValue(MyWorkflow.wfRadioButtonList13024TextProperty)));
@@ -208,6 +220,8 @@ namespace MIBERA {
 				base.SetValue(MyWorkflow.wfRadioButtonList13024TextProperty, value);
 			}
 		}
+		
+		public static System.Workflow.ComponentModel.DependencyProperty ctrlTaskIDDDLValueProperty = System.Workflow.ComponentModel.DependencyProperty.Register("ctrlTaskIDDDLValue", typeof(string), typeof(MIBERA.MyWorkflow));
 		
 		public string ctrlTaskIDDDLValue {
 			get {
@@ -218,6 +232,8 @@ namespace MIBERA {
 			}
 		}
 		
+		public static System.Workflow.ComponentModel.DependencyProperty ctrlTaskIDDDLTextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("ctrlTaskIDDDLText", typeof(string), typeof(MIBERA.MyWorkflow));
+		
 		public string ctrlTaskIDDDLText {
 			get {
 				return ((string)(base.GetValue(MyWorkflow.ctrlTaskIDDDLTextProperty)));
@@ -226,6 +242,8 @@ namespace MIBERA {
 				base.SetValue(MyWorkflow.ctrlTaskIDDDLTextProperty, value);
 			}
 		}
+		
+		public static System.Workflow.ComponentModel.DependencyProperty ctrlddloffervalueJODValueProperty = System.Workflow.ComponentModel.DependencyProperty.Register("ctrlddloffervalueJODValue", typeof(string), typeof(MIBERA.MyWorkflow));
 		
 		/// <summary>
 		/// Offer value and approval type arrive as strings. Any branch condition that compares them
@@ -241,6 +259,8 @@ namespace MIBERA {
 			}
 		}
 		
+		public static System.Workflow.ComponentModel.DependencyProperty ctrlddloffervalueJODTextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("ctrlddloffervalueJODText", typeof(string), typeof(MIBERA.MyWorkflow));
+		
 		public string ctrlddloffervalueJODText {
 			get {
 				return ((string)(base.GetValue(MyWorkflow.ctrlddloffervalueJODTextProperty)));
@@ -249,6 +269,8 @@ namespace MIBERA {
 				base.SetValue(MyWorkflow.ctrlddloffervalueJODTextProperty, value);
 			}
 		}
+		
+		public static System.Workflow.ComponentModel.DependencyProperty ctrlddlapprovaltypeValueProperty = System.Workflow.ComponentModel.DependencyProperty.Register("ctrlddlapprovaltypeValue", typeof(string), typeof(MIBERA.MyWorkflow));
 		
 		public string ctrlddlapprovaltypeValue {
 			get {
@@ -259,6 +281,8 @@ namespace MIBERA {
 			}
 		}
 		
+		public static System.Workflow.ComponentModel.DependencyProperty ctrlddlapprovaltypeTextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("ctrlddlapprovaltypeText", typeof(string), typeof(MIBERA.MyWorkflow));
+		
 		public string ctrlddlapprovaltypeText {
 			get {
 				return ((string)(base.GetValue(MyWorkflow.ctrlddlapprovaltypeTextProperty)));
@@ -267,6 +291,8 @@ namespace MIBERA {
 				base.SetValue(MyWorkflow.ctrlddlapprovaltypeTextProperty, value);
 			}
 		}
+		
+		public static System.Workflow.ComponentModel.DependencyProperty ctrlresetckeckboxProperty = System.Workflow.ComponentModel.DependencyProperty.Register("ctrlresetckeckbox", typeof(string), typeof(MIBERA.MyWorkflow));
 		
 		/// <summary>
 		/// Checkbox states are stored as strings rather than bool, so a condition has to test the
@@ -282,6 +308,8 @@ namespace MIBERA {
 			}
 		}
 		
+		public static System.Workflow.ComponentModel.DependencyProperty chkDeleteProperty = System.Workflow.ComponentModel.DependencyProperty.Register("chkDelete", typeof(string), typeof(MIBERA.MyWorkflow));
+		
 		public string chkDelete {
 			get {
 				return ((string)(base.GetValue(MyWorkflow.chkDeleteProperty)));
@@ -290,6 +318,8 @@ namespace MIBERA {
 				base.SetValue(MyWorkflow.chkDeleteProperty, value);
 			}
 		}
+		
+		public static System.Workflow.ComponentModel.DependencyProperty ctrlOfferValueProperty = System.Workflow.ComponentModel.DependencyProperty.Register("ctrlOfferValue", typeof(string), typeof(MIBERA.MyWorkflow));
 		
 		/// <summary>
 		/// This is a separate property from the offer value dropdown pair, and nothing in this

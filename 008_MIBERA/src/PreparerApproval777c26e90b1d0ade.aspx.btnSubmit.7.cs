@@ -539,7 +539,7 @@ namespace MIBERA {
             // 
             this.databaseActivity37.CommandText = "WFL_ORDERS_FULLY_APPROVE";
             connectionstring5.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring5.DatasourceType = 1;
+            connectionstring5.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring5.Name = "";
             this.databaseActivity37.ConnectionString = connectionstring5;
             this.databaseActivity37.DataSet = null;
@@ -580,7 +580,7 @@ namespace MIBERA {
             // 
             this.databaseActivity34.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring6.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring6.DatasourceType = 1;
+            connectionstring6.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring6.Name = "";
             this.databaseActivity34.ConnectionString = connectionstring6;
             this.databaseActivity34.DataSet = null;
@@ -618,7 +618,7 @@ namespace MIBERA {
             // 
             this.databaseActivity13.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring7.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring7.DatasourceType = 1;
+            connectionstring7.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring7.Name = "";
             this.databaseActivity13.ConnectionString = connectionstring7;
             this.databaseActivity13.DataSet = null;
@@ -648,7 +648,7 @@ namespace MIBERA {
             // 
             this.databaseActivity11.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring8.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring8.DatasourceType = 1;
+            connectionstring8.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring8.Name = "";
             this.databaseActivity11.ConnectionString = connectionstring8;
             this.databaseActivity11.DataSet = null;
@@ -676,7 +676,7 @@ namespace MIBERA {
             // 
             this.databaseActivity6.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring9.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring9.DatasourceType = 1;
+            connectionstring9.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring9.Name = "";
             this.databaseActivity6.ConnectionString = connectionstring9;
             this.databaseActivity6.DataSet = null;
@@ -706,7 +706,7 @@ namespace MIBERA {
             // 
             this.databaseActivity15.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring10.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring10.DatasourceType = 1;
+            connectionstring10.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring10.Name = "";
             this.databaseActivity15.ConnectionString = connectionstring10;
             this.databaseActivity15.DataSet = null;
@@ -736,7 +736,7 @@ namespace MIBERA {
             // 
             this.databaseActivity4.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring11.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring11.DatasourceType = 1;
+            connectionstring11.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring11.Name = "";
             this.databaseActivity4.ConnectionString = connectionstring11;
             this.databaseActivity4.DataSet = null;
@@ -765,7 +765,7 @@ namespace MIBERA {
             // 
             this.databaseActivity16.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring12.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring12.DatasourceType = 1;
+            connectionstring12.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring12.Name = "";
             this.databaseActivity16.ConnectionString = connectionstring12;
             this.databaseActivity16.DataSet = null;
@@ -876,7 +876,7 @@ namespace MIBERA {
             // 
             this.databaseActivity33.CommandText = "WFL_ORDERS_FULLY_APPROVE";
             connectionstring13.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring13.DatasourceType = 1;
+            connectionstring13.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring13.Name = "";
             this.databaseActivity33.ConnectionString = connectionstring13;
             this.databaseActivity33.DataSet = null;
@@ -917,7 +917,7 @@ namespace MIBERA {
             // 
             this.databaseActivity9.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring14.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring14.DatasourceType = 1;
+            connectionstring14.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring14.Name = "";
             this.databaseActivity9.ConnectionString = connectionstring14;
             this.databaseActivity9.DataSet = null;
@@ -986,7 +986,7 @@ namespace MIBERA {
             // 
             this.databaseActivity36.CommandText = "WFL_ORDERS_FULLY_APPROVE";
             connectionstring15.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring15.DatasourceType = 1;
+            connectionstring15.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring15.Name = "";
             this.databaseActivity36.ConnectionString = connectionstring15;
             this.databaseActivity36.DataSet = null;
@@ -1027,7 +1027,7 @@ namespace MIBERA {
             // 
             this.databaseActivity5.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring16.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring16.DatasourceType = 1;
+            connectionstring16.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring16.Name = "";
             this.databaseActivity5.ConnectionString = connectionstring16;
             this.databaseActivity5.DataSet = null;
@@ -1087,7 +1087,7 @@ namespace MIBERA {
             // 
             this.databaseActivity35.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring17.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring17.DatasourceType = 1;
+            connectionstring17.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring17.Name = "";
             this.databaseActivity35.ConnectionString = connectionstring17;
             this.databaseActivity35.DataSet = null;
@@ -1128,7 +1128,7 @@ namespace MIBERA {
             // 
             this.databaseActivity3.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring18.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring18.DatasourceType = 1;
+            connectionstring18.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring18.Name = "";
             this.databaseActivity3.ConnectionString = connectionstring18;
             this.databaseActivity3.DataSet = null;
@@ -1166,7 +1166,7 @@ namespace MIBERA {
             // 
             this.databaseActivity18.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring19.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring19.DatasourceType = 1;
+            connectionstring19.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring19.Name = "";
             this.databaseActivity18.ConnectionString = connectionstring19;
             this.databaseActivity18.DataSet = null;
@@ -1196,7 +1196,7 @@ namespace MIBERA {
             // 
             this.databaseActivity24.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring20.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring20.DatasourceType = 1;
+            connectionstring20.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring20.Name = "";
             this.databaseActivity24.ConnectionString = connectionstring20;
             this.databaseActivity24.DataSet = null;
@@ -1226,7 +1226,7 @@ namespace MIBERA {
             // 
             this.databaseActivity14.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring21.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring21.DatasourceType = 1;
+            connectionstring21.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring21.Name = "";
             this.databaseActivity14.ConnectionString = connectionstring21;
             this.databaseActivity14.DataSet = null;
@@ -1256,7 +1256,7 @@ namespace MIBERA {
             // 
             this.databaseActivity23.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring22.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring22.DatasourceType = 1;
+            connectionstring22.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring22.Name = "";
             this.databaseActivity23.ConnectionString = connectionstring22;
             this.databaseActivity23.DataSet = null;
@@ -1286,7 +1286,7 @@ namespace MIBERA {
             // 
             this.databaseActivity12.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring23.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring23.DatasourceType = 1;
+            connectionstring23.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring23.Name = "";
             this.databaseActivity12.ConnectionString = connectionstring23;
             this.databaseActivity12.DataSet = null;
@@ -1316,7 +1316,7 @@ namespace MIBERA {
             // 
             this.databaseActivity22.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring24.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring24.DatasourceType = 1;
+            connectionstring24.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring24.Name = "";
             this.databaseActivity22.ConnectionString = connectionstring24;
             this.databaseActivity22.DataSet = null;
@@ -1346,7 +1346,7 @@ namespace MIBERA {
             // 
             this.databaseActivity21.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring25.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring25.DatasourceType = 1;
+            connectionstring25.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring25.Name = "";
             this.databaseActivity21.ConnectionString = connectionstring25;
             this.databaseActivity21.DataSet = null;
@@ -1376,7 +1376,7 @@ namespace MIBERA {
             // 
             this.databaseActivity10.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring26.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring26.DatasourceType = 1;
+            connectionstring26.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring26.Name = "";
             this.databaseActivity10.ConnectionString = connectionstring26;
             this.databaseActivity10.DataSet = null;
@@ -1406,7 +1406,7 @@ namespace MIBERA {
             // 
             this.databaseActivity8.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring27.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring27.DatasourceType = 1;
+            connectionstring27.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring27.Name = "";
             this.databaseActivity8.ConnectionString = connectionstring27;
             this.databaseActivity8.DataSet = null;
@@ -1436,7 +1436,7 @@ namespace MIBERA {
             // 
             this.databaseActivity20.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring28.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring28.DatasourceType = 1;
+            connectionstring28.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring28.Name = "";
             this.databaseActivity20.ConnectionString = connectionstring28;
             this.databaseActivity20.DataSet = null;
@@ -1482,7 +1482,7 @@ namespace MIBERA {
             // 
             this.databaseActivity27.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring29.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
-            connectionstring29.DatasourceType = 1;
+            connectionstring29.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring29.Name = "";
             this.databaseActivity27.ConnectionString = connectionstring29;
             this.databaseActivity27.DataSet = null;
@@ -1525,7 +1525,7 @@ namespace MIBERA {
             // 
             this.databaseActivity2.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring30.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring30.DatasourceType = 1;
+            connectionstring30.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring30.Name = "";
             this.databaseActivity2.ConnectionString = connectionstring30;
             this.databaseActivity2.DataSet = null;
@@ -1555,7 +1555,7 @@ namespace MIBERA {
             // 
             this.databaseActivity19.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring31.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring31.DatasourceType = 1;
+            connectionstring31.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring31.Name = "";
             this.databaseActivity19.ConnectionString = connectionstring31;
             this.databaseActivity19.DataSet = null;
@@ -1814,7 +1814,7 @@ namespace MIBERA {
             // 
             this.databaseActivity32.CommandText = "WFL_ORDERS_FULLY_APPROVE";
             connectionstring32.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
-            connectionstring32.DatasourceType = 1;
+            connectionstring32.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring32.Name = "";
             this.databaseActivity32.ConnectionString = connectionstring32;
             this.databaseActivity32.DataSet = null;
@@ -1849,7 +1849,7 @@ namespace MIBERA {
             // 
             this.databaseActivity17.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring33.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring33.DatasourceType = 1;
+            connectionstring33.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring33.Name = "";
             this.databaseActivity17.ConnectionString = connectionstring33;
             this.databaseActivity17.DataSet = null;
@@ -1909,7 +1909,7 @@ namespace MIBERA {
             // 
             this.databaseActivity31.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring34.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
-            connectionstring34.DatasourceType = 1;
+            connectionstring34.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring34.Name = "";
             this.databaseActivity31.ConnectionString = connectionstring34;
             this.databaseActivity31.DataSet = null;
@@ -1974,7 +1974,7 @@ namespace MIBERA {
             // 
             this.databaseActivity30.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring35.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
-            connectionstring35.DatasourceType = 1;
+            connectionstring35.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring35.Name = "";
             this.databaseActivity30.ConnectionString = connectionstring35;
             this.databaseActivity30.DataSet = null;
@@ -2039,7 +2039,7 @@ namespace MIBERA {
             // 
             this.databaseActivity29.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring36.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
-            connectionstring36.DatasourceType = 1;
+            connectionstring36.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring36.Name = "";
             this.databaseActivity29.ConnectionString = connectionstring36;
             this.databaseActivity29.DataSet = null;
@@ -2104,7 +2104,7 @@ namespace MIBERA {
             // 
             this.databaseActivity7.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring37.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring37.DatasourceType = 1;
+            connectionstring37.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring37.Name = "";
             this.databaseActivity7.ConnectionString = connectionstring37;
             this.databaseActivity7.DataSet = null;
@@ -2134,7 +2134,7 @@ namespace MIBERA {
             // 
             this.databaseActivity28.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring38.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
-            connectionstring38.DatasourceType = 1;
+            connectionstring38.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring38.Name = "";
             this.databaseActivity28.ConnectionString = connectionstring38;
             this.databaseActivity28.DataSet = null;
@@ -2212,7 +2212,7 @@ namespace MIBERA {
             // 
             this.databaseActivity25.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring39.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring39.DatasourceType = 1;
+            connectionstring39.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring39.Name = "";
             this.databaseActivity25.ConnectionString = connectionstring39;
             this.databaseActivity25.DataSet = null;
@@ -2253,7 +2253,7 @@ namespace MIBERA {
             // 
             this.databaseActivity1.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring40.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            connectionstring40.DatasourceType = 1;
+            connectionstring40.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring40.Name = "";
             this.databaseActivity1.ConnectionString = connectionstring40;
             this.databaseActivity1.DataSet = null;
@@ -2598,7 +2598,7 @@ namespace MIBERA {
             // 
             this.databaseActivity26.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring41.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
-            connectionstring41.DatasourceType = 1;
+            connectionstring41.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring41.Name = "";
             this.databaseActivity26.ConnectionString = connectionstring41;
             this.databaseActivity26.DataSet = null;
@@ -2633,7 +2633,7 @@ namespace MIBERA {
             // 
             this.databaseActivity55.CommandText = "PURCHASEING_UPDATE_WFL_ID";
             connectionstring42.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
-            connectionstring42.DatasourceType = 1;
+            connectionstring42.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring42.Name = "";
             this.databaseActivity55.ConnectionString = connectionstring42;
             this.databaseActivity55.DataSet = null;
@@ -2659,43 +2659,43 @@ namespace MIBERA {
             // 
             this.importPageActivity1.ActionButton = "btnSubmit";
             parameter5.Name = "ctrlOfferValue";
-            parameter5.Type = MIBERA.Workflow.Activities.ParameterType.Text;
+            parameter5.Type = MIBERA.Workflow.Activities.ParameterType.String;
             parameter5.Value = "";
             parameter6.Name = "chkDelete";
-            parameter6.Type = MIBERA.Workflow.Activities.ParameterType.Text;
+            parameter6.Type = MIBERA.Workflow.Activities.ParameterType.String;
             parameter6.Value = "";
             parameter7.Name = "ctrlresetckeckbox";
-            parameter7.Type = MIBERA.Workflow.Activities.ParameterType.Text;
+            parameter7.Type = MIBERA.Workflow.Activities.ParameterType.String;
             parameter7.Value = "";
             parameter8.Name = "ctrlddloffervalueJODText";
-            parameter8.Type = MIBERA.Workflow.Activities.ParameterType.Text;
+            parameter8.Type = MIBERA.Workflow.Activities.ParameterType.String;
             parameter8.Value = "";
             parameter9.Name = "ctrlddloffervalueJODValue";
-            parameter9.Type = MIBERA.Workflow.Activities.ParameterType.Text;
+            parameter9.Type = MIBERA.Workflow.Activities.ParameterType.String;
             parameter9.Value = "";
             parameter10.Name = "ctrlTaskIDDDLText";
-            parameter10.Type = MIBERA.Workflow.Activities.ParameterType.Text;
+            parameter10.Type = MIBERA.Workflow.Activities.ParameterType.String;
             parameter10.Value = "";
             parameter11.Name = "ctrlTaskIDDDLValue";
-            parameter11.Type = MIBERA.Workflow.Activities.ParameterType.Text;
+            parameter11.Type = MIBERA.Workflow.Activities.ParameterType.String;
             parameter11.Value = "";
             parameter12.Name = "wfRadioButtonList13024Text";
-            parameter12.Type = MIBERA.Workflow.Activities.ParameterType.Text;
+            parameter12.Type = MIBERA.Workflow.Activities.ParameterType.String;
             parameter12.Value = "";
             parameter13.Name = "wfRadioButtonList13024Value";
-            parameter13.Type = MIBERA.Workflow.Activities.ParameterType.Text;
+            parameter13.Type = MIBERA.Workflow.Activities.ParameterType.String;
             parameter13.Value = "";
             parameter14.Name = "ctrlOrderNumberTBText";
-            parameter14.Type = MIBERA.Workflow.Activities.ParameterType.Text;
+            parameter14.Type = MIBERA.Workflow.Activities.ParameterType.String;
             parameter14.Value = "";
             parameter15.Name = "ctrlOrderNumberTBValue";
-            parameter15.Type = MIBERA.Workflow.Activities.ParameterType.Text;
+            parameter15.Type = MIBERA.Workflow.Activities.ParameterType.String;
             parameter15.Value = "";
             parameter16.Name = "ctrlProcurementsectionheadtbText";
-            parameter16.Type = MIBERA.Workflow.Activities.ParameterType.Text;
+            parameter16.Type = MIBERA.Workflow.Activities.ParameterType.String;
             parameter16.Value = "";
             parameter17.Name = "ctrlProcurementsectionheadtbValue";
-            parameter17.Type = MIBERA.Workflow.Activities.ParameterType.Text;
+            parameter17.Type = MIBERA.Workflow.Activities.ParameterType.String;
             parameter17.Value = "";
             this.importPageActivity1.DynamicProperties = new List<MIBERA.Workflow.Activities.Parameter>(new MIBERA.Workflow.Activities.Parameter[] {
                         parameter5,
