@@ -93,6 +93,8 @@ namespace MIBERA {
         
         private MIBERA.Workflow.Activities.DatabaseActivity databaseActivity36;
         
+        private MIBERA.Workflow.Activities.DatabaseActivity databaseActivity27;
+        
         private MIBERA.Workflow.Activities.DatabaseActivity databaseActivity5;
         
         private MIBERA.Workflow.Activities.ApproveDocumentActivity approveDocumentActivity2;
@@ -242,6 +244,8 @@ namespace MIBERA {
         private MIBERA.Workflow.Activities.RejectDocumentActivity rejectDocumentActivity9;
         
         private MIBERA.Workflow.Activities.DatabaseActivity databaseActivity32;
+        
+        private MIBERA.Workflow.Activities.DatabaseActivity databaseActivity34;
         
         private MIBERA.Workflow.Activities.DatabaseActivity databaseActivity17;
         

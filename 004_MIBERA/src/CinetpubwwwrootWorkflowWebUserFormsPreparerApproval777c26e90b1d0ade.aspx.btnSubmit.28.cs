@@ -2,9 +2,7 @@ namespace MIBERA {
     using System.ComponentModel.Design;
     using System.Data;
     using System.Workflow.ComponentModel.Compiler;
-    using System.Workflow.ComponentModel.Serialization;
     using System.Workflow.ComponentModel;
-    using System.Workflow.ComponentModel.Design;
     using System.Workflow.Activities.Rules;
     using System.Workflow.Activities;
     
@@ -218,7 +216,7 @@ namespace MIBERA {
             this.databaseActivity18.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring1 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring1.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring1.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring1.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring1.Name = "";
             this.databaseActivity18.ConnectionString = connectionstring1;
             this.databaseActivity18.DataSet = null;
@@ -246,7 +244,7 @@ namespace MIBERA {
             this.databaseActivity46.CommandText = "WFL_Order_RESET_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring2 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring2.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
-            connectionstring2.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring2.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring2.Name = "";
             this.databaseActivity46.ConnectionString = connectionstring2;
             this.databaseActivity46.DataSet = null;
@@ -279,7 +277,7 @@ namespace MIBERA {
             this.databaseActivity24.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring3 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring3.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring3.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring3.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring3.Name = "";
             this.databaseActivity24.ConnectionString = connectionstring3;
             this.databaseActivity24.DataSet = null;
@@ -307,7 +305,7 @@ namespace MIBERA {
             this.databaseActivity52.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring4 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring4.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
-            connectionstring4.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring4.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring4.Name = "";
             this.databaseActivity52.ConnectionString = connectionstring4;
             this.databaseActivity52.DataSet = null;
@@ -340,7 +338,7 @@ namespace MIBERA {
             this.databaseActivity14.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring5 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring5.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring5.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring5.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring5.Name = "";
             this.databaseActivity14.ConnectionString = connectionstring5;
             this.databaseActivity14.DataSet = null;
@@ -368,7 +366,7 @@ namespace MIBERA {
             this.databaseActivity45.CommandText = "WFL_Order_RESET_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring6 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring6.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
-            connectionstring6.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring6.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring6.Name = "";
             this.databaseActivity45.ConnectionString = connectionstring6;
             this.databaseActivity45.DataSet = null;
@@ -401,7 +399,7 @@ namespace MIBERA {
             this.databaseActivity23.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring7 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring7.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring7.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring7.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring7.Name = "";
             this.databaseActivity23.ConnectionString = connectionstring7;
             this.databaseActivity23.DataSet = null;
@@ -429,7 +427,7 @@ namespace MIBERA {
             this.databaseActivity51.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring8 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring8.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
-            connectionstring8.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring8.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring8.Name = "";
             this.databaseActivity51.ConnectionString = connectionstring8;
             this.databaseActivity51.DataSet = null;
@@ -462,7 +460,7 @@ namespace MIBERA {
             this.databaseActivity12.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring9 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring9.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring9.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring9.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring9.Name = "";
             this.databaseActivity12.ConnectionString = connectionstring9;
             this.databaseActivity12.DataSet = null;
@@ -490,7 +488,7 @@ namespace MIBERA {
             this.databaseActivity44.CommandText = "WFL_Order_RESET_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring10 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring10.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
-            connectionstring10.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring10.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring10.Name = "";
             this.databaseActivity44.ConnectionString = connectionstring10;
             this.databaseActivity44.DataSet = null;
@@ -523,7 +521,7 @@ namespace MIBERA {
             this.databaseActivity22.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring11 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring11.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring11.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring11.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring11.Name = "";
             this.databaseActivity22.ConnectionString = connectionstring11;
             this.databaseActivity22.DataSet = null;
@@ -551,7 +549,7 @@ namespace MIBERA {
             this.databaseActivity50.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring12 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring12.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
-            connectionstring12.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring12.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring12.Name = "";
             this.databaseActivity50.ConnectionString = connectionstring12;
             this.databaseActivity50.DataSet = null;
@@ -584,7 +582,7 @@ namespace MIBERA {
             this.databaseActivity21.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring13 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring13.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring13.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring13.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring13.Name = "";
             this.databaseActivity21.ConnectionString = connectionstring13;
             this.databaseActivity21.DataSet = null;
@@ -612,7 +610,7 @@ namespace MIBERA {
             this.databaseActivity43.CommandText = "WFL_Order_RESET_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring14 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring14.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
-            connectionstring14.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring14.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring14.Name = "";
             this.databaseActivity43.ConnectionString = connectionstring14;
             this.databaseActivity43.DataSet = null;
@@ -645,7 +643,7 @@ namespace MIBERA {
             this.databaseActivity10.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring15 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring15.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring15.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring15.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring15.Name = "";
             this.databaseActivity10.ConnectionString = connectionstring15;
             this.databaseActivity10.DataSet = null;
@@ -673,7 +671,7 @@ namespace MIBERA {
             this.databaseActivity49.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring16 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring16.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
-            connectionstring16.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring16.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring16.Name = "";
             this.databaseActivity49.ConnectionString = connectionstring16;
             this.databaseActivity49.DataSet = null;
@@ -706,7 +704,7 @@ namespace MIBERA {
             this.databaseActivity8.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring17 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring17.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring17.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring17.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring17.Name = "";
             this.databaseActivity8.ConnectionString = connectionstring17;
             this.databaseActivity8.DataSet = null;
@@ -734,7 +732,7 @@ namespace MIBERA {
             this.databaseActivity42.CommandText = "WFL_Order_RESET_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring18 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring18.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
-            connectionstring18.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring18.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring18.Name = "";
             this.databaseActivity42.ConnectionString = connectionstring18;
             this.databaseActivity42.DataSet = null;
@@ -767,7 +765,7 @@ namespace MIBERA {
             this.databaseActivity20.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring19 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring19.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring19.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring19.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring19.Name = "";
             this.databaseActivity20.ConnectionString = connectionstring19;
             this.databaseActivity20.DataSet = null;
@@ -795,7 +793,7 @@ namespace MIBERA {
             this.databaseActivity47.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring20 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring20.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring20.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring20.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring20.Name = "";
             this.databaseActivity47.ConnectionString = connectionstring20;
             this.databaseActivity47.DataSet = null;
@@ -834,7 +832,7 @@ namespace MIBERA {
             this.databaseActivity2.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring21 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring21.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring21.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring21.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring21.Name = "";
             this.databaseActivity2.ConnectionString = connectionstring21;
             this.databaseActivity2.DataSet = null;
@@ -862,7 +860,7 @@ namespace MIBERA {
             this.databaseActivity38.CommandText = "WFL_Order_RESET_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring22 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring22.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring22.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring22.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring22.Name = "";
             this.databaseActivity38.ConnectionString = connectionstring22;
             this.databaseActivity38.DataSet = null;
@@ -901,7 +899,7 @@ namespace MIBERA {
             this.databaseActivity19.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring23 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring23.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring23.DatasourceType = MIBERA.Workflow.Data.DataSourceType.Oracle;
+            connectionstring23.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring23.Name = "";
             this.databaseActivity19.ConnectionString = connectionstring23;
             this.databaseActivity19.DataSet = null;

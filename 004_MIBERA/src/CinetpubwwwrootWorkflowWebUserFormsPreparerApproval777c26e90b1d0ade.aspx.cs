@@ -3,8 +3,6 @@ namespace MIBERA
     using System.Web;
     using System.Data;
     using System.Diagnostics;
-    using System.Workflow.ComponentModel.Design;
-    using System.Workflow.ComponentModel.Serialization;
     using System.Workflow.ComponentModel.Compiler;
     using System.Workflow.ComponentModel;
     using System.Workflow.Runtime;
@@ -368,7 +366,7 @@ namespace MIBERA
             this.importPageActivity1 = new MIBERA.Workflow.Activities.ImportPageActivity();
             this.databaseActivity13.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring1.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring1.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OLE_DB;
+            connectionstring1.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring1.Name = @"";
             this.databaseActivity13.ConnectionString = connectionstring1;
             this.databaseActivity13.DataSet = null;
@@ -395,7 +393,7 @@ namespace MIBERA
             this.databaseActivity13.SourceTable = null;
             this.databaseActivity11.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring2.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring2.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OLE_DB;
+            connectionstring2.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring2.Name = @"";
             this.databaseActivity11.ConnectionString = connectionstring2;
             this.databaseActivity11.DataSet = null;
@@ -430,7 +428,7 @@ namespace MIBERA
             ((System.Workflow.ComponentModel.Activity)(this.approveDocumentActivity11)).Name = "approveDocumentActivity11";
             this.databaseActivity6.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring3.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring3.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OLE_DB;
+            connectionstring3.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring3.Name = @"";
             this.databaseActivity6.ConnectionString = connectionstring3;
             this.databaseActivity6.DataSet = null;
@@ -457,7 +455,7 @@ namespace MIBERA
             this.databaseActivity6.SourceTable = null;
             this.databaseActivity15.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring4.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring4.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OLE_DB;
+            connectionstring4.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring4.Name = @"";
             this.databaseActivity15.ConnectionString = connectionstring4;
             this.databaseActivity15.DataSet = null;
@@ -484,7 +482,7 @@ namespace MIBERA
             this.databaseActivity15.SourceTable = null;
             this.databaseActivity4.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring5.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring5.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OLE_DB;
+            connectionstring5.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring5.Name = @"";
             this.databaseActivity4.ConnectionString = connectionstring5;
             this.databaseActivity4.DataSet = null;
@@ -510,7 +508,7 @@ namespace MIBERA
             this.databaseActivity4.SourceTable = null;
             this.databaseActivity16.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring6.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring6.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OLE_DB;
+            connectionstring6.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring6.Name = @"";
             this.databaseActivity16.ConnectionString = connectionstring6;
             this.databaseActivity16.DataSet = null;
@@ -580,7 +578,7 @@ namespace MIBERA
             ((System.Workflow.ComponentModel.Activity)(this.rejectDocumentActivity8)).Name = "rejectDocumentActivity8";
             this.databaseActivity33.CommandText = "WFL_ORDERS_FULLY_APPROVE";
             connectionstring7.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring7.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OLE_DB;
+            connectionstring7.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring7.Name = @"";
             this.databaseActivity33.ConnectionString = connectionstring7;
             this.databaseActivity33.DataSet = null;
@@ -618,7 +616,7 @@ namespace MIBERA
             this.databaseActivity33.SourceTable = null;
             this.databaseActivity9.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring8.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring8.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OLE_DB;
+            connectionstring8.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring8.Name = @"";
             this.databaseActivity9.ConnectionString = connectionstring8;
             this.databaseActivity9.DataSet = null;
@@ -673,7 +671,7 @@ namespace MIBERA
             ((System.Workflow.ComponentModel.Activity)(this.rejectDocumentActivity2)).Name = "rejectDocumentActivity2";
             this.databaseActivity36.CommandText = "WFL_ORDERS_FULLY_APPROVE";
             connectionstring9.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring9.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OLE_DB;
+            connectionstring9.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring9.Name = @"";
             this.databaseActivity36.ConnectionString = connectionstring9;
             this.databaseActivity36.DataSet = null;
@@ -711,7 +709,7 @@ namespace MIBERA
             this.databaseActivity36.SourceTable = null;
             this.databaseActivity27.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring10.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring10.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OLE_DB;
+            connectionstring10.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring10.Name = @"";
             this.databaseActivity27.ConnectionString = connectionstring10;
             this.databaseActivity27.DataSet = null;
@@ -749,7 +747,7 @@ namespace MIBERA
             this.databaseActivity27.SourceTable = null;
             this.databaseActivity5.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring11.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring11.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OLE_DB;
+            connectionstring11.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring11.Name = @"";
             this.databaseActivity5.ConnectionString = connectionstring11;
             this.databaseActivity5.DataSet = null;
@@ -791,7 +789,7 @@ namespace MIBERA
             ((System.Workflow.ComponentModel.Activity)(this.rejectDocumentActivity1)).Name = "rejectDocumentActivity1";
             this.databaseActivity35.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring12.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring12.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OLE_DB;
+            connectionstring12.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring12.Name = @"";
             this.databaseActivity35.ConnectionString = connectionstring12;
             this.databaseActivity35.DataSet = null;
@@ -829,7 +827,7 @@ namespace MIBERA
             this.databaseActivity35.SourceTable = null;
             this.databaseActivity3.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring13.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
-            connectionstring13.DatasourceType = MIBERA.Workflow.Data.DatasourceType.OLE_DB;
+            connectionstring13.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring13.Name = @"";
             this.databaseActivity3.ConnectionString = connectionstring13;
             this.databaseActivity3.DataSet = null;

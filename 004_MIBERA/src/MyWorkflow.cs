@@ -3,30 +3,16 @@ namespace MIBERA {
     using System.ComponentModel;
     using System.ComponentModel.Design;
     using System.Workflow.ComponentModel.Compiler;
-    using System.Workflow.ComponentModel.Serialization;
     using System.Workflow.ComponentModel;
-    using System.Workflow.ComponentModel.Design;
     using System.Workflow.Runtime;
     using System.Workflow.Activities;
     using System.Workflow.Activities.Rules;
     using MIBERA.Workflow.Data;
     using MIBERA.Workflow.Activities;
-    using MIBERA.Workflow.Activities.Rules;
     using MIBERA.Workflow.DocumentBase;
     using System.Xml.Serialization;
     using System.Collections.Generic;
-    using MIBERA.Workflow.Web.UI.Controls;
     using System.Data;
-    using MIBERA.Security.Authorization;
-    using MIBERA.Workflow.Design;
-    using MIBERA.Workflow.Data.Design;
-    using MIBERA.Workflow.Data.DesignTime;
-    using MIBERA.Workflow.Design.Rule.Conditions;
-    using MIBERA.Workflow.Design.Rule.Actions;
-    using MIBERA.Workflow.Activities.AddIn;
-    using MIBERA.Workflow.Activities.Rules.Design;
-    using MIBERA.Workflow.Activities.Design;
-    using MIBERA.Workflow.Data.DataActivity;
     
     [System.Workflow.ComponentModel.Compiler.WorkflowMarkupSourceAttribute(@"C:\inetpub\wwwroot\Workflow\Runtime\CurrentWorkflows\CinetpubwwwrootWorkflowWebUserFormsPreparerApproval777c26e90b1d0ade.aspx.btnSubmit.xoml", "DBD33228ED002D85678702A80600A4A9")]
     public partial class MyWorkflow : MIBERA.Workflow.Activities.SquentialWF {
@@ -105,7 +91,7 @@ namespace MIBERA {
             this.databaseActivity54.CommandText = "WFL_Order_RESET_NEW";
             this.databaseActivity54.ConnectionString = new MIBERA.Workflow.Data.ConnectionString();
             this.databaseActivity54.ConnectionString.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
-            this.databaseActivity54.ConnectionString.DatasourceType = MIBERA.Workflow.Data.DataBaseSourceType.Oracle;
+            this.databaseActivity54.ConnectionString.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             this.databaseActivity54.ConnectionString.Name = "";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding72 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding72.ParameterName = "ACTION_CODE";
@@ -145,7 +131,7 @@ namespace MIBERA {
             this.databaseActivity57.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             this.databaseActivity57.ConnectionString = new MIBERA.Workflow.Data.ConnectionString();
             this.databaseActivity57.ConnectionString.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            this.databaseActivity57.ConnectionString.DatasourceType = MIBERA.Workflow.Data.DataBaseSourceType.Oracle;
+            this.databaseActivity57.ConnectionString.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             this.databaseActivity57.ConnectionString.Name = "";
             System.Workflow.ComponentModel.ActivityBind activitybind81 = new System.Workflow.ComponentModel.ActivityBind();
             activitybind81.Name = "MyWorkflow";
@@ -212,7 +198,7 @@ namespace MIBERA {
             this.databaseActivity53.CommandText = "WFL_ORDERS_FULLY_APPROVE";
             this.databaseActivity53.ConnectionString = new MIBERA.Workflow.Data.ConnectionString();
             this.databaseActivity53.ConnectionString.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
-            this.databaseActivity53.ConnectionString.DatasourceType = MIBERA.Workflow.Data.DataBaseSourceType.Oracle;
+            this.databaseActivity53.ConnectionString.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             this.databaseActivity53.ConnectionString.Name = "";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding86 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding86.ParameterName = "ACTION_CODE";
@@ -252,7 +238,7 @@ namespace MIBERA {
             this.databaseActivity56.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             this.databaseActivity56.ConnectionString = new MIBERA.Workflow.Data.ConnectionString();
             this.databaseActivity56.ConnectionString.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=<password>";
-            this.databaseActivity56.ConnectionString.DatasourceType = MIBERA.Workflow.Data.DataBaseSourceType.Oracle;
+            this.databaseActivity56.ConnectionString.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             this.databaseActivity56.ConnectionString.Name = "";
             System.Workflow.ComponentModel.ActivityBind activitybind85 = new System.Workflow.ComponentModel.ActivityBind();
             activitybind85.Name = "MyWorkflow";
@@ -426,7 +412,7 @@ namespace MIBERA {
             this.databaseActivity26.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             this.databaseActivity26.ConnectionString = new MIBERA.Workflow.Data.ConnectionString();
             this.databaseActivity26.ConnectionString.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
-            this.databaseActivity26.ConnectionString.DatasourceType = MIBERA.Workflow.Data.DataBaseSourceType.Oracle;
+            this.databaseActivity26.ConnectionString.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             this.databaseActivity26.ConnectionString.Name = "";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding100 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding100.ParameterName = "ACTION_CODE";
@@ -466,7 +452,7 @@ namespace MIBERA {
             this.databaseActivity55.CommandText = "PURCHASEING_UPDATE_WFL_ID";
             this.databaseActivity55.ConnectionString = new MIBERA.Workflow.Data.ConnectionString();
             this.databaseActivity55.ConnectionString.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
-            this.databaseActivity55.ConnectionString.DatasourceType = MIBERA.Workflow.Data.DataBaseSourceType.Oracle;
+            this.databaseActivity55.ConnectionString.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             this.databaseActivity55.ConnectionString.Name = "";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding106 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
             workflowparameterbinding106.ParameterName = "PR_ID";
