@@ -382,6 +382,114 @@ namespace MIBERA {
         
         private System.Workflow.Activities.IfElseBranchActivity ifElseBranchActivity31;
         
+        private MIBERA.Workflow.Activities.RejectDocumentActivity rejectDocumentActivity11;
+        
+        private MIBERA.Workflow.Activities.ApproveDocumentActivity approveDocumentActivity11;
+        
+        private MIBERA.Workflow.Activities.RejectDocumentActivity rejectDocumentActivity10;
+        
+        private MIBERA.Workflow.Activities.ApproveDocumentActivity approveDocumentActivity10;
+        
+        private System.Workflow.Activities.EventDrivenActivity eventDrivenActivity22;
+        
+        private System.Workflow.Activities.EventDrivenActivity eventDrivenActivity19;
+        
+        private System.Workflow.Activities.EventDrivenActivity eventDrivenActivity18;
+        
+        private System.Workflow.Activities.EventDrivenActivity eventDrivenActivity17;
+        
+        private System.Workflow.Activities.ListenActivity listenActivity11;
+        
+        private MIBERA.Workflow.Activities.EmployeeActivity employeeActivity14;
+        
+        private System.Workflow.Activities.ListenActivity listenActivity10;
+        
+        private MIBERA.Workflow.Activities.DatabaseActivity databaseActivity52;
+        
+        private MIBERA.Workflow.Activities.DatabaseActivity databaseActivity45;
+        
+        private MIBERA.Workflow.Activities.RejectDocumentActivity rejectDocumentActivity17;
+        
+        private MIBERA.Workflow.Activities.ApproveDocumentActivity approveDocumentActivity17;
+        
+        private System.Workflow.Activities.IfElseBranchActivity ifElseBranchActivity30;
+        
+        private System.Workflow.Activities.IfElseBranchActivity ifElseBranchActivity29;
+        
+        private System.Workflow.Activities.IfElseBranchActivity ifElseBranchActivity26;
+        
+        private System.Workflow.Activities.IfElseBranchActivity ifElseBranchActivity25;
+        
+        private System.Workflow.Activities.IfElseBranchActivity ifElseBranchActivity16;
+        
+        private System.Workflow.Activities.IfElseBranchActivity ifElseBranchActivity15;
+        
+        private System.Workflow.Activities.EventDrivenActivity eventDrivenActivity34;
+        
+        private System.Workflow.Activities.EventDrivenActivity eventDrivenActivity33;
+        
+        private System.Workflow.Activities.IfElseActivity ifElseActivity15;
+        
+        private System.Workflow.Activities.IfElseActivity ifElseActivity13;
+        
+        private MIBERA.Workflow.Activities.EmployeeActivity employeeActivity1;
+        
+        private System.Workflow.Activities.IfElseActivity ifElseActivity8;
+        
+        private System.Workflow.Activities.ListenActivity listenActivity17;
+        
+        private MIBERA.Workflow.Activities.EmployeeActivity employeeActivity13;
+        
+        private MIBERA.Workflow.Activities.RejectDocumentActivity rejectDocumentActivity16;
+        
+        private MIBERA.Workflow.Activities.ApproveDocumentActivity approveDocumentActivity16;
+        
+        private MIBERA.Workflow.Activities.RejectDocumentActivity rejectDocumentActivity15;
+        
+        private MIBERA.Workflow.Activities.ApproveDocumentActivity approveDocumentActivity15;
+        
+        private System.Workflow.Activities.IfElseBranchActivity ifElseBranchActivity24;
+        
+        private System.Workflow.Activities.IfElseBranchActivity ifElseBranchActivity23;
+        
+        private System.Workflow.Activities.IfElseBranchActivity ifElseBranchActivity39;
+        
+        private System.Workflow.Activities.IfElseBranchActivity ifElseBranchActivity38;
+        
+        private System.Workflow.Activities.EventDrivenActivity eventDrivenActivity32;
+        
+        private System.Workflow.Activities.EventDrivenActivity eventDrivenActivity31;
+        
+        private System.Workflow.Activities.EventDrivenActivity eventDrivenActivity30;
+        
+        private System.Workflow.Activities.EventDrivenActivity eventDrivenActivity29;
+        
+        private System.Workflow.Activities.IfElseActivity ifElseActivity12;
+        
+        private MIBERA.Workflow.Activities.EmployeeActivity employeeActivity8;
+        
+        private System.Workflow.Activities.IfElseActivity ifElseActivity19;
+        
+        private System.Workflow.Activities.ListenActivity listenActivity16;
+        
+        private MIBERA.Workflow.Activities.EmployeeActivity employeeActivity12;
+        
+        private System.Workflow.Activities.ListenActivity listenActivity15;
+        
+        private MIBERA.Workflow.Activities.EmployeeActivity employeeActivity11;
+        
+        private System.Workflow.Activities.IfElseBranchActivity ifElseBranchActivity37;
+        
+        private System.Workflow.Activities.IfElseBranchActivity ifElseBranchActivity36;
+        
+        private System.Workflow.Activities.IfElseBranchActivity ifElseBranchActivity35;
+        
+        private System.Workflow.Activities.IfElseBranchActivity ifElseBranchActivity34;
+        
+        private System.Workflow.Activities.IfElseActivity ifElseActivity18;
+        
+        private System.Workflow.Activities.IfElseActivity ifElseActivity17;
+        
         public MyWorkflow() {
             InitializeComponent();
         }

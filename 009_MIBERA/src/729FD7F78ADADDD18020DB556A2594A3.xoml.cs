@@ -7,7 +7,6 @@ using System.Workflow.Activities;
 using System.Workflow.ComponentModel;
 using System.Workflow.ComponentModel.Compiler;
 using System.Workflow.Activities.Rules;
-using System.Workflow.ComponentModel.Design;
 using MIBERA.Workflow.Activities;
 using MIBERA.Workflow.DocumentBase;
 
@@ -231,6 +230,37 @@ namespace MIBERA
         private MIBERA.Workflow.Activities.DatabaseActivity databaseActivity26;
         private MIBERA.Workflow.Activities.DatabaseActivity databaseActivity55;
         private ImportPageActivity importPageActivity1;
+        private RejectDocumentActivity rejectDocumentActivity17;
+        private ApproveDocumentActivity approveDocumentActivity17;
+        private EventDrivenActivity eventDrivenActivity34;
+        private EventDrivenActivity eventDrivenActivity33;
+        private EmployeeActivity employeeActivity1;
+        private ListenActivity listenActivity17;
+        private EmployeeActivity employeeActivity13;
+        private RejectDocumentActivity rejectDocumentActivity16;
+        private ApproveDocumentActivity approveDocumentActivity16;
+        private RejectDocumentActivity rejectDocumentActivity15;
+        private ApproveDocumentActivity approveDocumentActivity15;
+        private IfElseBranchActivity ifElseBranchActivity24;
+        private IfElseBranchActivity ifElseBranchActivity23;
+        private IfElseBranchActivity ifElseBranchActivity39;
+        private IfElseBranchActivity ifElseBranchActivity38;
+        private EventDrivenActivity eventDrivenActivity32;
+        private EventDrivenActivity eventDrivenActivity31;
+        private EventDrivenActivity eventDrivenActivity30;
+        private EventDrivenActivity eventDrivenActivity29;
+        private IfElseActivity ifElseActivity12;
+        private IfElseActivity ifElseActivity19;
+        private ListenActivity listenActivity16;
+        private EmployeeActivity employeeActivity12;
+        private ListenActivity listenActivity15;
+        private EmployeeActivity employeeActivity11;
+        private IfElseBranchActivity ifElseBranchActivity37;
+        private IfElseBranchActivity ifElseBranchActivity36;
+        private IfElseBranchActivity ifElseBranchActivity35;
+        private IfElseBranchActivity ifElseBranchActivity34;
+        private IfElseActivity ifElseActivity18;
+        private IfElseActivity ifElseActivity17;
 
         /// <summary>
         /// Storing the instance id through a DependencyProperty keeps it in the workflow's property
