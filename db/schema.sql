@@ -25,56 +25,53 @@ CREATE TABLE purchase_order_history (
     recorded_at timestamptz NOT NULL DEFAULT now()
 );
 
+-- Records a step against its order and returns the history row's id.
+CREATE FUNCTION record_step(step text, order_id text, approved text, action text, username text,
+        step_id text, note text, branch text, company text) RETURNS integer
+LANGUAGE sql AS $$
+    UPDATE purchase_order SET is_approved = coalesce(approved, is_approved) WHERE po_id = order_id;
+    INSERT INTO purchase_order_history (po_id, procedure, is_approved, action_code, username, stp_id, note, brn_id, com_id)
+        VALUES (order_id, step, approved, action, username, step_id, note, branch, company) RETURNING id;
+$$;
+
 -- Ties the order to the workflow that runs for it; the order is made on its first submission.
 CREATE FUNCTION PURCHASEING_UPDATE_WFL_ID("PO_ID" text, "PR_ID" text, "WFL_ID" uuid) RETURNS integer
 LANGUAGE sql AS $$
     INSERT INTO purchase_order (po_id, pr_id, wfl_id) VALUES ("PO_ID", "PR_ID", "WFL_ID")
         ON CONFLICT (po_id) DO UPDATE SET pr_id = excluded.pr_id, wfl_id = excluded.wfl_id;
-    INSERT INTO purchase_order_history (po_id, procedure) VALUES ("PO_ID", 'PURCHASEING_UPDATE_WFL_ID') RETURNING id;
+    SELECT record_step('PURCHASEING_UPDATE_WFL_ID', "PO_ID", NULL, NULL, NULL, NULL, NULL, NULL, NULL);
 $$;
 
 -- An approver's decision: P_IS_APPROVED 1 or 2 approves, 4 rejects.
 CREATE FUNCTION WFL_PURCHASE_ORDER_UPDATE("P_ID" text, "P_IS_APPROVED" text, "P_NOTE" text, "P_USERNAME" text) RETURNS integer
 LANGUAGE sql AS $$
-    UPDATE purchase_order SET is_approved = "P_IS_APPROVED" WHERE po_id = "P_ID";
-    INSERT INTO purchase_order_history (po_id, procedure, is_approved, note, username)
-        VALUES ("P_ID", 'WFL_PURCHASE_ORDER_UPDATE', "P_IS_APPROVED", "P_NOTE", "P_USERNAME") RETURNING id;
+    SELECT record_step('WFL_PURCHASE_ORDER_UPDATE', "P_ID", "P_IS_APPROVED", NULL, "P_USERNAME", NULL, "P_NOTE", NULL, NULL);
 $$;
 
 -- A rejection that sends the order back to be entered again.
 CREATE FUNCTION WFL_PURCHASE_ORDER_RESET("P_ID" text, "P_IS_APPROVED" text, "P_NOTE" text, "P_USERNAME" text) RETURNS integer
 LANGUAGE sql AS $$
-    UPDATE purchase_order SET is_approved = "P_IS_APPROVED" WHERE po_id = "P_ID";
-    INSERT INTO purchase_order_history (po_id, procedure, is_approved, note, username)
-        VALUES ("P_ID", 'WFL_PURCHASE_ORDER_RESET', "P_IS_APPROVED", "P_NOTE", "P_USERNAME") RETURNING id;
+    SELECT record_step('WFL_PURCHASE_ORDER_RESET', "P_ID", "P_IS_APPROVED", NULL, "P_USERNAME", NULL, "P_NOTE", NULL, NULL);
 $$;
 
 -- A step of the approval procedure, with the action and the step it records.
 CREATE FUNCTION WFL_PURCHASE_ORDER_UPDATE_NEW("P_ID" text, "P_USERNAME" text, "ACTION_CODE" text, "P_STP_ID" text,
         "CRG_BRN_ID" text, "CRG_COM_ID" text, "P_IS_APPROVED" text DEFAULT NULL, "P_NOTE" text DEFAULT NULL) RETURNS integer
 LANGUAGE sql AS $$
-    UPDATE purchase_order SET is_approved = coalesce("P_IS_APPROVED", is_approved) WHERE po_id = "P_ID";
-    INSERT INTO purchase_order_history (po_id, procedure, is_approved, action_code, username, stp_id, note, brn_id, com_id)
-        VALUES ("P_ID", 'WFL_PURCHASE_ORDER_UPDATE_NEW', "P_IS_APPROVED", "ACTION_CODE", "P_USERNAME", "P_STP_ID", "P_NOTE", "CRG_BRN_ID", "CRG_COM_ID")
-        RETURNING id;
+    SELECT record_step('WFL_PURCHASE_ORDER_UPDATE_NEW', "P_ID", "P_IS_APPROVED", "ACTION_CODE", "P_USERNAME", "P_STP_ID", "P_NOTE", "CRG_BRN_ID", "CRG_COM_ID");
 $$;
 
 -- The last approval: the order is fully approved.
 CREATE FUNCTION WFL_ORDERS_FULLY_APPROVE("P_ID" text, "P_USERNAME" text, "ACTION_CODE" text, "P_STP_ID" text,
         "CRG_BRN_ID" text, "CRG_COM_ID" text, "P_IS_APPROVED" text DEFAULT NULL, "P_NOTE" text DEFAULT NULL) RETURNS integer
 LANGUAGE sql AS $$
-    UPDATE purchase_order SET fully_approved = true, is_approved = coalesce("P_IS_APPROVED", is_approved) WHERE po_id = "P_ID";
-    INSERT INTO purchase_order_history (po_id, procedure, is_approved, action_code, username, stp_id, note, brn_id, com_id)
-        VALUES ("P_ID", 'WFL_ORDERS_FULLY_APPROVE', "P_IS_APPROVED", "ACTION_CODE", "P_USERNAME", "P_STP_ID", "P_NOTE", "CRG_BRN_ID", "CRG_COM_ID")
-        RETURNING id;
+    UPDATE purchase_order SET fully_approved = true WHERE po_id = "P_ID";
+    SELECT record_step('WFL_ORDERS_FULLY_APPROVE', "P_ID", "P_IS_APPROVED", "ACTION_CODE", "P_USERNAME", "P_STP_ID", "P_NOTE", "CRG_BRN_ID", "CRG_COM_ID");
 $$;
 
 -- A step of the approval procedure that sends the order back to be entered again.
 CREATE FUNCTION WFL_Order_RESET_NEW("P_ID" text, "P_USERNAME" text, "ACTION_CODE" text, "P_STP_ID" text,
         "CRG_BRN_ID" text, "CRG_COM_ID" text, "P_IS_APPROVED" text DEFAULT NULL, "P_NOTE" text DEFAULT NULL) RETURNS integer
 LANGUAGE sql AS $$
-    UPDATE purchase_order SET is_approved = coalesce("P_IS_APPROVED", is_approved) WHERE po_id = "P_ID";
-    INSERT INTO purchase_order_history (po_id, procedure, is_approved, action_code, username, stp_id, note, brn_id, com_id)
-        VALUES ("P_ID", 'WFL_Order_RESET_NEW', "P_IS_APPROVED", "ACTION_CODE", "P_USERNAME", "P_STP_ID", "P_NOTE", "CRG_BRN_ID", "CRG_COM_ID")
-        RETURNING id;
+    SELECT record_step('WFL_Order_RESET_NEW', "P_ID", "P_IS_APPROVED", "ACTION_CODE", "P_USERNAME", "P_STP_ID", "P_NOTE", "CRG_BRN_ID", "CRG_COM_ID");
 $$;

@@ -8,11 +8,6 @@ namespace System.Workflow.ComponentModel.Compiler
     {
         public WorkflowMarkupSourceAttribute(string fileName, string md5Digest)
         {
-            FileName = fileName;
-            MD5Digest = md5Digest;
         }
-
-        public string FileName { get; }
-        public string MD5Digest { get; }
     }
 }

@@ -9,22 +9,18 @@ namespace System.Workflow.ComponentModel
 {
     public sealed class DependencyProperty
     {
-        private DependencyProperty(string name, Type propertyType, Type ownerType)
+        private DependencyProperty(string name, Type propertyType)
         {
             Name = name;
-            PropertyType = propertyType;
-            OwnerType = ownerType;
+            DefaultValue = propertyType.IsValueType ? Activator.CreateInstance(propertyType) : null;
         }
 
-        public string Name { get; }
-        public Type PropertyType { get; }
-        public Type OwnerType { get; }
-
-        internal object DefaultValue => PropertyType.IsValueType ? Activator.CreateInstance(PropertyType) : null;
+        internal string Name { get; }
+        internal object DefaultValue { get; }
 
         public static DependencyProperty Register(string name, Type propertyType, Type ownerType)
         {
-            return new DependencyProperty(name, propertyType, ownerType);
+            return new DependencyProperty(name, propertyType);
         }
     }
 

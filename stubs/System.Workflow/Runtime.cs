@@ -49,28 +49,28 @@ namespace System.Workflow.Runtime
             return instance;
         }
 
-        public WorkflowInstance GetWorkflow(Guid instanceId)
+        internal WorkflowInstance GetWorkflow(Guid instanceId)
         {
             WorkflowInstance instance;
             if (!instances.TryGetValue(instanceId, out instance)) throw new InvalidOperationException("No running workflow instance " + instanceId + ".");
             return instance;
         }
 
-        internal void OnIdled(WorkflowInstance instance)
+        internal void OnIdled()
         {
-            WorkflowIdled?.Invoke(this, new WorkflowEventArgs(instance));
+            WorkflowIdled?.Invoke(this, new WorkflowEventArgs());
         }
 
         internal void OnCompleted(WorkflowInstance instance)
         {
             instances.TryRemove(instance.InstanceId, out _);
-            WorkflowCompleted?.Invoke(this, new WorkflowCompletedEventArgs(instance));
+            WorkflowCompleted?.Invoke(this, new WorkflowCompletedEventArgs());
         }
 
         internal void OnTerminated(WorkflowInstance instance, Exception exception)
         {
             instances.TryRemove(instance.InstanceId, out _);
-            WorkflowTerminated?.Invoke(this, new WorkflowTerminatedEventArgs(instance, exception));
+            WorkflowTerminated?.Invoke(this, new WorkflowTerminatedEventArgs(exception));
         }
     }
 
@@ -87,7 +87,7 @@ namespace System.Workflow.Runtime
         }
 
         public Guid InstanceId { get; }
-        public WorkflowRuntime WorkflowRuntime { get; }
+        internal WorkflowRuntime WorkflowRuntime { get; }
 
         public void Start()
         {
@@ -123,7 +123,7 @@ namespace System.Workflow.Runtime
         {
             while (true)
             {
-                if (events.Count == 0) WorkflowRuntime.OnIdled(this);
+                if (events.Count == 0) WorkflowRuntime.OnIdled();
                 var e = events.Take();
                 var receiver = activities.FirstOrDefault(a => a.Accepts(e.Item1, e.Item2));
                 if (receiver == null) continue;
@@ -135,24 +135,15 @@ namespace System.Workflow.Runtime
 
     public class WorkflowEventArgs : EventArgs
     {
-        internal WorkflowEventArgs(WorkflowInstance instance)
-        {
-            WorkflowInstance = instance;
-        }
-
-        public WorkflowInstance WorkflowInstance { get; }
     }
 
     public class WorkflowCompletedEventArgs : WorkflowEventArgs
     {
-        internal WorkflowCompletedEventArgs(WorkflowInstance instance) : base(instance)
-        {
-        }
     }
 
     public class WorkflowTerminatedEventArgs : WorkflowEventArgs
     {
-        internal WorkflowTerminatedEventArgs(WorkflowInstance instance, Exception exception) : base(instance)
+        internal WorkflowTerminatedEventArgs(Exception exception)
         {
             Exception = exception;
         }
