@@ -215,7 +215,7 @@ namespace MIBERA {
             this.employeeActivity3.UserName = "JDOE";
             this.databaseActivity18.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring1 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring1.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring1.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
             connectionstring1.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring1.Name = "";
             this.databaseActivity18.ConnectionString = connectionstring1;
@@ -243,7 +243,7 @@ namespace MIBERA {
             this.databaseActivity18.SourceTable = null;
             this.databaseActivity46.CommandText = "WFL_Order_RESET_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring2 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring2.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
+            connectionstring2.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True";
             connectionstring2.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring2.Name = "";
             this.databaseActivity46.ConnectionString = connectionstring2;
@@ -276,7 +276,7 @@ namespace MIBERA {
             this.databaseActivity46.SourceTable = null;
             this.databaseActivity24.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring3 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring3.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring3.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
             connectionstring3.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring3.Name = "";
             this.databaseActivity24.ConnectionString = connectionstring3;
@@ -304,7 +304,7 @@ namespace MIBERA {
             this.databaseActivity24.SourceTable = null;
             this.databaseActivity52.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring4 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring4.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
+            connectionstring4.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True";
             connectionstring4.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring4.Name = "";
             this.databaseActivity52.ConnectionString = connectionstring4;
@@ -337,7 +337,7 @@ namespace MIBERA {
             this.databaseActivity52.SourceTable = null;
             this.databaseActivity14.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring5 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring5.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring5.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
             connectionstring5.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring5.Name = "";
             this.databaseActivity14.ConnectionString = connectionstring5;
@@ -365,7 +365,7 @@ namespace MIBERA {
             this.databaseActivity14.SourceTable = null;
             this.databaseActivity45.CommandText = "WFL_Order_RESET_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring6 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring6.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
+            connectionstring6.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True";
             connectionstring6.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring6.Name = "";
             this.databaseActivity45.ConnectionString = connectionstring6;
@@ -398,7 +398,7 @@ namespace MIBERA {
             this.databaseActivity45.SourceTable = null;
             this.databaseActivity23.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring7 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring7.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring7.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
             connectionstring7.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring7.Name = "";
             this.databaseActivity23.ConnectionString = connectionstring7;
@@ -426,7 +426,7 @@ namespace MIBERA {
             this.databaseActivity23.SourceTable = null;
             this.databaseActivity51.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring8 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring8.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
+            connectionstring8.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True";
             connectionstring8.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring8.Name = "";
             this.databaseActivity51.ConnectionString = connectionstring8;
@@ -459,7 +459,7 @@ namespace MIBERA {
             this.databaseActivity51.SourceTable = null;
             this.databaseActivity12.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring9 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring9.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring9.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
             connectionstring9.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring9.Name = "";
             this.databaseActivity12.ConnectionString = connectionstring9;
@@ -487,7 +487,7 @@ namespace MIBERA {
             this.databaseActivity12.SourceTable = null;
             this.databaseActivity44.CommandText = "WFL_Order_RESET_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring10 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring10.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
+            connectionstring10.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True";
             connectionstring10.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring10.Name = "";
             this.databaseActivity44.ConnectionString = connectionstring10;
@@ -520,7 +520,7 @@ namespace MIBERA {
             this.databaseActivity44.SourceTable = null;
             this.databaseActivity22.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring11 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring11.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring11.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
             connectionstring11.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring11.Name = "";
             this.databaseActivity22.ConnectionString = connectionstring11;
@@ -548,7 +548,7 @@ namespace MIBERA {
             this.databaseActivity22.SourceTable = null;
             this.databaseActivity50.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring12 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring12.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
+            connectionstring12.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True";
             connectionstring12.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring12.Name = "";
             this.databaseActivity50.ConnectionString = connectionstring12;
@@ -581,7 +581,7 @@ namespace MIBERA {
             this.databaseActivity50.SourceTable = null;
             this.databaseActivity21.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring13 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring13.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring13.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
             connectionstring13.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring13.Name = "";
             this.databaseActivity21.ConnectionString = connectionstring13;
@@ -609,7 +609,7 @@ namespace MIBERA {
             this.databaseActivity21.SourceTable = null;
             this.databaseActivity43.CommandText = "WFL_Order_RESET_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring14 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring14.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
+            connectionstring14.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True";
             connectionstring14.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring14.Name = "";
             this.databaseActivity43.ConnectionString = connectionstring14;
@@ -642,7 +642,7 @@ namespace MIBERA {
             this.databaseActivity43.SourceTable = null;
             this.databaseActivity10.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring15 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring15.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring15.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
             connectionstring15.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring15.Name = "";
             this.databaseActivity10.ConnectionString = connectionstring15;
@@ -670,7 +670,7 @@ namespace MIBERA {
             this.databaseActivity10.SourceTable = null;
             this.databaseActivity49.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring16 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring16.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
+            connectionstring16.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True";
             connectionstring16.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring16.Name = "";
             this.databaseActivity49.ConnectionString = connectionstring16;
@@ -703,7 +703,7 @@ namespace MIBERA {
             this.databaseActivity49.SourceTable = null;
             this.databaseActivity8.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring17 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring17.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring17.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
             connectionstring17.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring17.Name = "";
             this.databaseActivity8.ConnectionString = connectionstring17;
@@ -731,7 +731,7 @@ namespace MIBERA {
             this.databaseActivity8.SourceTable = null;
             this.databaseActivity42.CommandText = "WFL_Order_RESET_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring18 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring18.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=YOUR_PASSWORD";
+            connectionstring18.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True";
             connectionstring18.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring18.Name = "";
             this.databaseActivity42.ConnectionString = connectionstring18;
@@ -764,7 +764,7 @@ namespace MIBERA {
             this.databaseActivity42.SourceTable = null;
             this.databaseActivity20.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring19 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring19.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring19.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
             connectionstring19.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring19.Name = "";
             this.databaseActivity20.ConnectionString = connectionstring19;
@@ -792,7 +792,7 @@ namespace MIBERA {
             this.databaseActivity20.SourceTable = null;
             this.databaseActivity47.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring20 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring20.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring20.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
             connectionstring20.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring20.Name = "";
             this.databaseActivity47.ConnectionString = connectionstring20;
@@ -831,7 +831,7 @@ namespace MIBERA {
             this.databaseActivity47.SourceTable = null;
             this.databaseActivity2.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring21 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring21.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring21.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
             connectionstring21.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring21.Name = "";
             this.databaseActivity2.ConnectionString = connectionstring21;
@@ -859,7 +859,7 @@ namespace MIBERA {
             this.databaseActivity2.SourceTable = null;
             this.databaseActivity38.CommandText = "WFL_Order_RESET_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring22 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring22.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring22.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
             connectionstring22.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring22.Name = "";
             this.databaseActivity38.ConnectionString = connectionstring22;
@@ -898,7 +898,7 @@ namespace MIBERA {
             this.databaseActivity38.SourceTable = null;
             this.databaseActivity19.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring23 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring23.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring23.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
             connectionstring23.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring23.Name = "";
             this.databaseActivity19.ConnectionString = connectionstring23;

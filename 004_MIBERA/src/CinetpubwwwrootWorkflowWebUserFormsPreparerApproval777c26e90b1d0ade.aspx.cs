@@ -365,7 +365,7 @@ namespace MIBERA
             this.databaseActivity55 = new MIBERA.Workflow.Activities.DatabaseActivity();
             this.importPageActivity1 = new MIBERA.Workflow.Activities.ImportPageActivity();
             this.databaseActivity13.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring1.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring1.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring1.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring1.Name = @"";
             this.databaseActivity13.ConnectionString = connectionstring1;
@@ -392,7 +392,7 @@ namespace MIBERA
             this.databaseActivity13.RowsAffected = 0;
             this.databaseActivity13.SourceTable = null;
             this.databaseActivity11.CommandText = "WFL_PURCHASE_ORDER_RESET";
-            connectionstring2.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring2.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring2.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring2.Name = @"";
             this.databaseActivity11.ConnectionString = connectionstring2;
@@ -427,7 +427,7 @@ namespace MIBERA
             ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity11)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             ((System.Workflow.ComponentModel.Activity)(this.approveDocumentActivity11)).Name = "approveDocumentActivity11";
             this.databaseActivity6.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring3.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring3.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring3.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring3.Name = @"";
             this.databaseActivity6.ConnectionString = connectionstring3;
@@ -454,7 +454,7 @@ namespace MIBERA
             this.databaseActivity6.RowsAffected = 0;
             this.databaseActivity6.SourceTable = null;
             this.databaseActivity15.CommandText = "WFL_PURCHASE_ORDER_RESET";
-            connectionstring4.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring4.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring4.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring4.Name = @"";
             this.databaseActivity15.ConnectionString = connectionstring4;
@@ -481,7 +481,7 @@ namespace MIBERA
             this.databaseActivity15.RowsAffected = 0;
             this.databaseActivity15.SourceTable = null;
             this.databaseActivity4.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring5.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring5.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring5.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring5.Name = @"";
             this.databaseActivity4.ConnectionString = connectionstring5;
@@ -507,7 +507,7 @@ namespace MIBERA
             this.databaseActivity4.RowsAffected = 0;
             this.databaseActivity4.SourceTable = null;
             this.databaseActivity16.CommandText = "WFL_PURCHASE_ORDER_RESET";
-            connectionstring6.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring6.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring6.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring6.Name = @"";
             this.databaseActivity16.ConnectionString = connectionstring6;
@@ -577,7 +577,7 @@ namespace MIBERA
             ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity8)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             ((System.Workflow.ComponentModel.Activity)(this.rejectDocumentActivity8)).Name = "rejectDocumentActivity8";
             this.databaseActivity33.CommandText = "WFL_ORDERS_FULLY_APPROVE";
-            connectionstring7.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring7.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring7.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring7.Name = @"";
             this.databaseActivity33.ConnectionString = connectionstring7;
@@ -615,7 +615,7 @@ namespace MIBERA
             this.databaseActivity33.RowsAffected = 0;
             this.databaseActivity33.SourceTable = null;
             this.databaseActivity9.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring8.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring8.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring8.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring8.Name = @"";
             this.databaseActivity9.ConnectionString = connectionstring8;
@@ -670,7 +670,7 @@ namespace MIBERA
             ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity2)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             ((System.Workflow.ComponentModel.Activity)(this.rejectDocumentActivity2)).Name = "rejectDocumentActivity2";
             this.databaseActivity36.CommandText = "WFL_ORDERS_FULLY_APPROVE";
-            connectionstring9.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring9.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring9.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring9.Name = @"";
             this.databaseActivity36.ConnectionString = connectionstring9;
@@ -708,7 +708,7 @@ namespace MIBERA
             this.databaseActivity36.RowsAffected = 0;
             this.databaseActivity36.SourceTable = null;
             this.databaseActivity27.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring10.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring10.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring10.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring10.Name = @"";
             this.databaseActivity27.ConnectionString = connectionstring10;
@@ -746,7 +746,7 @@ namespace MIBERA
             this.databaseActivity27.RowsAffected = 0;
             this.databaseActivity27.SourceTable = null;
             this.databaseActivity5.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring11.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring11.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring11.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring11.Name = @"";
             this.databaseActivity5.ConnectionString = connectionstring11;
@@ -788,7 +788,7 @@ namespace MIBERA
             ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity1)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             ((System.Workflow.ComponentModel.Activity)(this.rejectDocumentActivity1)).Name = "rejectDocumentActivity1";
             this.databaseActivity35.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring12.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring12.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring12.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring12.Name = @"";
             this.databaseActivity35.ConnectionString = connectionstring12;
@@ -826,7 +826,7 @@ namespace MIBERA
             this.databaseActivity35.RowsAffected = 0;
             this.databaseActivity35.SourceTable = null;
             this.databaseActivity3.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring13.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=YOUR_PASSWORD";
+            connectionstring13.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring13.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.OLE_DB;
             connectionstring13.Name = @"";
             this.databaseActivity3.ConnectionString = connectionstring13;

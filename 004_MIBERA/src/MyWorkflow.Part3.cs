@@ -243,7 +243,7 @@ namespace MIBERA {
             this.rejectDocumentActivity9.Name = "rejectDocumentActivity9";
             this.databaseActivity32.CommandText = "WFL_ORDERS_FULLY_APPROVE";
             MIBERA.Workflow.Data.ConnectionString connectionstring24 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring24.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring24.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring24.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring24.Name = "";
             this.databaseActivity32.ConnectionString = connectionstring24;
@@ -276,7 +276,7 @@ namespace MIBERA {
             this.databaseActivity32.SourceTable = null;
             this.databaseActivity34.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring25 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring25.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring25.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring25.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring25.Name = "";
             this.databaseActivity34.ConnectionString = connectionstring25;
@@ -304,7 +304,7 @@ namespace MIBERA {
             this.databaseActivity34.SourceTable = null;
             this.databaseActivity17.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring26 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring26.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring26.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring26.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring26.Name = "";
             this.databaseActivity17.ConnectionString = connectionstring26;
@@ -351,7 +351,7 @@ namespace MIBERA {
             this.rejectDocumentActivity7.Name = "rejectDocumentActivity7";
             this.databaseActivity31.CommandText = "WFL_ORDERS_FULLY_APPROVE";
             MIBERA.Workflow.Data.ConnectionString connectionstring27 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring27.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring27.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring27.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring27.Name = "";
             this.databaseActivity31.ConnectionString = connectionstring27;
@@ -399,7 +399,7 @@ namespace MIBERA {
             this.rejectDocumentActivity6.Name = "rejectDocumentActivity6";
             this.databaseActivity30.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring28 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring28.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring28.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring28.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring28.Name = "";
             this.databaseActivity30.ConnectionString = connectionstring28;
@@ -447,7 +447,7 @@ namespace MIBERA {
             this.rejectDocumentActivity5.Name = "rejectDocumentActivity5";
             this.databaseActivity29.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring29 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring29.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring29.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring29.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring29.Name = "";
             this.databaseActivity29.ConnectionString = connectionstring29;
@@ -495,7 +495,7 @@ namespace MIBERA {
             this.rejectDocumentActivity4.Name = "rejectDocumentActivity4";
             this.databaseActivity7.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring30 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring30.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring30.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring30.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring30.Name = "";
             this.databaseActivity7.ConnectionString = connectionstring30;
@@ -523,7 +523,7 @@ namespace MIBERA {
             this.databaseActivity7.SourceTable = null;
             this.databaseActivity28.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring31 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring31.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring31.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring31.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring31.Name = "";
             this.databaseActivity28.ConnectionString = connectionstring31;
@@ -571,7 +571,7 @@ namespace MIBERA {
             this.rejectDocumentActivity3.Name = "rejectDocumentActivity3";
             this.databaseActivity25.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring32 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring32.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring32.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring32.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring32.Name = "";
             this.databaseActivity25.ConnectionString = connectionstring32;
@@ -610,7 +610,7 @@ namespace MIBERA {
             this.databaseActivity25.SourceTable = null;
             this.databaseActivity1.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring33 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring33.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring33.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring33.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring33.Name = "";
             this.databaseActivity1.ConnectionString = connectionstring33;

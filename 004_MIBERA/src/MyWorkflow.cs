@@ -90,7 +90,7 @@ namespace MIBERA {
             this.initiatorActivity14.Name = "initiatorActivity14";
             this.databaseActivity54.CommandText = "WFL_Order_RESET_NEW";
             this.databaseActivity54.ConnectionString = new MIBERA.Workflow.Data.ConnectionString();
-            this.databaseActivity54.ConnectionString.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            this.databaseActivity54.ConnectionString.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True";
             this.databaseActivity54.ConnectionString.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             this.databaseActivity54.ConnectionString.Name = "";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding72 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
@@ -130,7 +130,7 @@ namespace MIBERA {
             this.databaseActivity54.Name = "databaseActivity54";
             this.databaseActivity57.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             this.databaseActivity57.ConnectionString = new MIBERA.Workflow.Data.ConnectionString();
-            this.databaseActivity57.ConnectionString.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            this.databaseActivity57.ConnectionString.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
             this.databaseActivity57.ConnectionString.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             this.databaseActivity57.ConnectionString.Name = "";
             System.Workflow.ComponentModel.ActivityBind activitybind81 = new System.Workflow.ComponentModel.ActivityBind();
@@ -197,7 +197,7 @@ namespace MIBERA {
             this.initiatorActivity13.Name = "initiatorActivity13";
             this.databaseActivity53.CommandText = "WFL_ORDERS_FULLY_APPROVE";
             this.databaseActivity53.ConnectionString = new MIBERA.Workflow.Data.ConnectionString();
-            this.databaseActivity53.ConnectionString.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            this.databaseActivity53.ConnectionString.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True";
             this.databaseActivity53.ConnectionString.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             this.databaseActivity53.ConnectionString.Name = "";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding86 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
@@ -237,7 +237,7 @@ namespace MIBERA {
             this.databaseActivity53.Name = "databaseActivity53";
             this.databaseActivity56.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             this.databaseActivity56.ConnectionString = new MIBERA.Workflow.Data.ConnectionString();
-            this.databaseActivity56.ConnectionString.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            this.databaseActivity56.ConnectionString.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
             this.databaseActivity56.ConnectionString.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             this.databaseActivity56.ConnectionString.Name = "";
             System.Workflow.ComponentModel.ActivityBind activitybind85 = new System.Workflow.ComponentModel.ActivityBind();
@@ -411,7 +411,7 @@ namespace MIBERA {
             this.ifElseActivity16.Name = "ifElseActivity16";
             this.databaseActivity26.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             this.databaseActivity26.ConnectionString = new MIBERA.Workflow.Data.ConnectionString();
-            this.databaseActivity26.ConnectionString.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            this.databaseActivity26.ConnectionString.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True";
             this.databaseActivity26.ConnectionString.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             this.databaseActivity26.ConnectionString.Name = "";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding100 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
@@ -451,7 +451,7 @@ namespace MIBERA {
             this.databaseActivity26.Name = "databaseActivity26";
             this.databaseActivity55.CommandText = "PURCHASEING_UPDATE_WFL_ID";
             this.databaseActivity55.ConnectionString = new MIBERA.Workflow.Data.ConnectionString();
-            this.databaseActivity55.ConnectionString.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            this.databaseActivity55.ConnectionString.ConnectionStringText = "DATA SOURCE=erpdb.example;PERSIST SECURITY INFO=True";
             this.databaseActivity55.ConnectionString.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             this.databaseActivity55.ConnectionString.Name = "";
             System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding106 = new System.Workflow.ComponentModel.WorkflowParameterBinding();

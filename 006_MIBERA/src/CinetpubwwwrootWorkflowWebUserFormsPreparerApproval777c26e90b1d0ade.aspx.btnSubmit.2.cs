@@ -656,7 +656,7 @@ namespace MIBERA {
             // 
             this.databaseActivity13.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring1 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring1.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring1.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring1.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring1.Name = "";
             this.databaseActivity13.ConnectionString = connectionstring1;
@@ -692,7 +692,7 @@ namespace MIBERA {
             // 
             this.databaseActivity11.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring2 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring2.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring2.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring2.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring2.Name = "";
             this.databaseActivity11.ConnectionString = connectionstring2;
@@ -725,7 +725,7 @@ namespace MIBERA {
             // 
             this.databaseActivity6.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring3 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring3.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring3.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring3.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring3.Name = "";
             this.databaseActivity6.ConnectionString = connectionstring3;
@@ -761,7 +761,7 @@ namespace MIBERA {
             // 
             this.databaseActivity15.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring4 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring4.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring4.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring4.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring4.Name = "";
             this.databaseActivity15.ConnectionString = connectionstring4;
@@ -797,7 +797,7 @@ namespace MIBERA {
             // 
             this.databaseActivity4.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring5 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring5.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring5.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring5.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring5.Name = "";
             this.databaseActivity4.ConnectionString = connectionstring5;
@@ -833,7 +833,7 @@ namespace MIBERA {
             // 
             this.databaseActivity16.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring6 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring6.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring6.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring6.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring6.Name = "";
             this.databaseActivity16.ConnectionString = connectionstring6;
@@ -948,7 +948,7 @@ namespace MIBERA {
             // 
             this.databaseActivity9.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring7 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring7.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring7.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring7.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring7.Name = "";
             this.databaseActivity9.ConnectionString = connectionstring7;
@@ -1023,7 +1023,7 @@ namespace MIBERA {
             // 
             this.databaseActivity5.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring8 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring8.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring8.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring8.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring8.Name = "";
             this.databaseActivity5.ConnectionString = connectionstring8;
@@ -1089,7 +1089,7 @@ namespace MIBERA {
             // 
             this.databaseActivity3.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring9 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring9.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring9.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring9.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring9.Name = "";
             this.databaseActivity3.ConnectionString = connectionstring9;
@@ -1133,7 +1133,7 @@ namespace MIBERA {
             // 
             this.databaseActivity18.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring10 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring10.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring10.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring10.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring10.Name = "";
             this.databaseActivity18.ConnectionString = connectionstring10;
@@ -1169,7 +1169,7 @@ namespace MIBERA {
             // 
             this.databaseActivity24.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring11 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring11.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring11.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring11.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring11.Name = "";
             this.databaseActivity24.ConnectionString = connectionstring11;
@@ -1205,7 +1205,7 @@ namespace MIBERA {
             // 
             this.databaseActivity14.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring12 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring12.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring12.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring12.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring12.Name = "";
             this.databaseActivity14.ConnectionString = connectionstring12;
@@ -1241,7 +1241,7 @@ namespace MIBERA {
             // 
             this.databaseActivity23.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring13 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring13.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring13.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring13.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring13.Name = "";
             this.databaseActivity23.ConnectionString = connectionstring13;
@@ -1277,7 +1277,7 @@ namespace MIBERA {
             // 
             this.databaseActivity12.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring14 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring14.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring14.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring14.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring14.Name = "";
             this.databaseActivity12.ConnectionString = connectionstring14;
@@ -1313,7 +1313,7 @@ namespace MIBERA {
             // 
             this.databaseActivity22.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring15 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring15.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring15.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring15.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring15.Name = "";
             this.databaseActivity22.ConnectionString = connectionstring15;
@@ -1349,7 +1349,7 @@ namespace MIBERA {
             // 
             this.databaseActivity21.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring16 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring16.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring16.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring16.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring16.Name = "";
             this.databaseActivity21.ConnectionString = connectionstring16;
@@ -1385,7 +1385,7 @@ namespace MIBERA {
             // 
             this.databaseActivity10.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring17 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring17.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring17.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring17.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring17.Name = "";
             this.databaseActivity10.ConnectionString = connectionstring17;
@@ -1421,7 +1421,7 @@ namespace MIBERA {
             // 
             this.databaseActivity8.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring18 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring18.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring18.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring18.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring18.Name = "";
             this.databaseActivity8.ConnectionString = connectionstring18;
@@ -1457,7 +1457,7 @@ namespace MIBERA {
             // 
             this.databaseActivity20.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring19 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring19.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring19.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring19.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring19.Name = "";
             this.databaseActivity20.ConnectionString = connectionstring19;
@@ -1517,7 +1517,7 @@ namespace MIBERA {
             // 
             this.databaseActivity2.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring20 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring20.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring20.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring20.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring20.Name = "";
             this.databaseActivity2.ConnectionString = connectionstring20;
@@ -1553,7 +1553,7 @@ namespace MIBERA {
             // 
             this.databaseActivity19.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring21 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring21.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring21.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring21.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring21.Name = "";
             this.databaseActivity19.ConnectionString = connectionstring21;
@@ -1813,7 +1813,7 @@ namespace MIBERA {
             // 
             this.databaseActivity17.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring22 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring22.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring22.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring22.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring22.Name = "";
             this.databaseActivity17.ConnectionString = connectionstring22;
@@ -1969,7 +1969,7 @@ namespace MIBERA {
             // 
             this.databaseActivity7.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring23 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring23.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring23.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring23.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring23.Name = "";
             this.databaseActivity7.ConnectionString = connectionstring23;
@@ -2048,7 +2048,7 @@ namespace MIBERA {
             // 
             this.databaseActivity25.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring24 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring24.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring24.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring24.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring24.Name = "";
             this.databaseActivity25.ConnectionString = connectionstring24;
@@ -2100,7 +2100,7 @@ namespace MIBERA {
             // 
             this.databaseActivity1.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring25 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring25.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+            connectionstring25.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
             connectionstring25.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring25.Name = "";
             this.databaseActivity1.ConnectionString = connectionstring25;
@@ -2447,7 +2447,7 @@ namespace MIBERA {
             // 
             this.databaseActivity26.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring26 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring26.ConnectionStringText = "DATA SOURCE=dbhost.example;PERSIST SECURITY INFO=True;USER ID=<user>;PASSWORD=<password>";
+            connectionstring26.ConnectionStringText = "DATA SOURCE=dbhost.example;PERSIST SECURITY INFO=True";
             connectionstring26.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring26.Name = "";
             this.databaseActivity26.ConnectionString = connectionstring26;
@@ -2491,7 +2491,7 @@ namespace MIBERA {
             // 
             this.databaseActivity55.CommandText = "PURCHASEING_UPDATE_WFL_ID";
             MIBERA.Workflow.Data.ConnectionString connectionstring27 = new MIBERA.Workflow.Data.ConnectionString();
-            connectionstring27.ConnectionStringText = "DATA SOURCE=dbhost.example;PERSIST SECURITY INFO=True;USER ID=<user>;PASSWORD=<password>";
+            connectionstring27.ConnectionStringText = "DATA SOURCE=dbhost.example;PERSIST SECURITY INFO=True";
             connectionstring27.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring27.Name = "";
             this.databaseActivity55.ConnectionString = connectionstring27;

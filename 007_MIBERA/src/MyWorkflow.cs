@@ -963,7 +963,7 @@ namespace MIBERA
             // databaseActivity4
             // 
             this.databaseActivity4.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring1.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring1.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring1.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring1.Name = "";
             this.databaseActivity4.ConnectionString = connectionstring1;
@@ -992,7 +992,7 @@ namespace MIBERA
             // databaseActivity16
             // 
             this.databaseActivity16.CommandText = "WFL_PURCHASE_ORDER_RESET";
-            connectionstring2.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring2.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring2.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring2.Name = "";
             this.databaseActivity16.ConnectionString = connectionstring2;
@@ -1047,7 +1047,7 @@ namespace MIBERA
             // databaseActivity31
             // 
             this.databaseActivity31.CommandText = "WFL_ORDERS_FULLY_APPROVE";
-            connectionstring3.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring3.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring3.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring3.Name = "";
             this.databaseActivity31.ConnectionString = connectionstring3;
@@ -1082,7 +1082,7 @@ namespace MIBERA
             // databaseActivity9
             // 
             this.databaseActivity9.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring4.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring4.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring4.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring4.Name = "";
             this.databaseActivity9.ConnectionString = connectionstring4;
@@ -1156,7 +1156,7 @@ namespace MIBERA
             // databaseActivity36
             // 
             this.databaseActivity36.CommandText = "WFL_ORDERS_FULLY_APPROVE";
-            connectionstring5.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring5.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring5.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring5.Name = "";
             this.databaseActivity36.ConnectionString = connectionstring5;
@@ -1197,7 +1197,7 @@ namespace MIBERA
             // databaseActivity27
             // 
             this.databaseActivity27.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring6.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring6.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring6.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring6.Name = "";
             this.databaseActivity27.ConnectionString = connectionstring6;
@@ -1268,7 +1268,7 @@ namespace MIBERA
             // databaseActivity35
             // 
             this.databaseActivity35.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring7.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring7.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring7.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring7.Name = "";
             this.databaseActivity35.ConnectionString = connectionstring7;
@@ -1309,7 +1309,7 @@ namespace MIBERA
             // databaseActivity3
             // 
             this.databaseActivity3.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring8.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring8.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring8.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring8.Name = "";
             this.databaseActivity3.ConnectionString = connectionstring8;
@@ -1358,7 +1358,7 @@ namespace MIBERA
             // databaseActivity51
             // 
             this.databaseActivity51.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring9.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring9.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring9.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring9.Name = "";
             this.databaseActivity51.ConnectionString = connectionstring9;
@@ -1393,7 +1393,7 @@ namespace MIBERA
             // databaseActivity44
             // 
             this.databaseActivity44.CommandText = "WFL_Order_RESET_NEW";
-            connectionstring10.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring10.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring10.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring10.Name = "";
             this.databaseActivity44.ConnectionString = connectionstring10;
@@ -1428,7 +1428,7 @@ namespace MIBERA
             // databaseActivity50
             // 
             this.databaseActivity50.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring11.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring11.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring11.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring11.Name = "";
             this.databaseActivity50.ConnectionString = connectionstring11;
@@ -1463,7 +1463,7 @@ namespace MIBERA
             // databaseActivity43
             // 
             this.databaseActivity43.CommandText = "WFL_Order_RESET_NEW";
-            connectionstring12.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring12.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring12.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring12.Name = "";
             this.databaseActivity43.ConnectionString = connectionstring12;
@@ -1498,7 +1498,7 @@ namespace MIBERA
             // databaseActivity49
             // 
             this.databaseActivity49.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring13.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring13.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring13.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring13.Name = "";
             this.databaseActivity49.ConnectionString = connectionstring13;
@@ -1533,7 +1533,7 @@ namespace MIBERA
             // databaseActivity42
             // 
             this.databaseActivity42.CommandText = "WFL_Order_RESET_NEW";
-            connectionstring14.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring14.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring14.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring14.Name = "";
             this.databaseActivity42.ConnectionString = connectionstring14;
@@ -1568,7 +1568,7 @@ namespace MIBERA
             // databaseActivity47
             // 
             this.databaseActivity47.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring15.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring15.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring15.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring15.Name = "";
             this.databaseActivity47.ConnectionString = connectionstring15;
@@ -1609,7 +1609,7 @@ namespace MIBERA
             // databaseActivity38
             // 
             this.databaseActivity38.CommandText = "WFL_Order_RESET_NEW";
-            connectionstring16.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring16.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring16.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring16.Name = "";
             this.databaseActivity38.ConnectionString = connectionstring16;
@@ -1822,7 +1822,7 @@ namespace MIBERA
             // databaseActivity23
             // 
             this.databaseActivity23.CommandText = "WFL_ORDERS_FULLY_APPROVE";
-            connectionstring17.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring17.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring17.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring17.Name = "";
             this.databaseActivity23.ConnectionString = connectionstring17;
@@ -1857,7 +1857,7 @@ namespace MIBERA
             // databaseActivity37
             // 
             this.databaseActivity37.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring18.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring18.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring18.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring18.Name = "";
             this.databaseActivity37.ConnectionString = connectionstring18;
@@ -1928,7 +1928,7 @@ namespace MIBERA
             // databaseActivity30
             // 
             this.databaseActivity30.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring19.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring19.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring19.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring19.Name = "";
             this.databaseActivity30.ConnectionString = connectionstring19;
@@ -1993,7 +1993,7 @@ namespace MIBERA
             // databaseActivity29
             // 
             this.databaseActivity29.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring20.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring20.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring20.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring20.Name = "";
             this.databaseActivity29.ConnectionString = connectionstring20;
@@ -2058,7 +2058,7 @@ namespace MIBERA
             // databaseActivity28
             // 
             this.databaseActivity28.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring21.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring21.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring21.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring21.Name = "";
             this.databaseActivity28.ConnectionString = connectionstring21;
@@ -2123,7 +2123,7 @@ namespace MIBERA
             // databaseActivity25
             // 
             this.databaseActivity25.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring22.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring22.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring22.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring22.Name = "";
             this.databaseActivity25.ConnectionString = connectionstring22;
@@ -2402,7 +2402,7 @@ namespace MIBERA
             // databaseActivity54
             // 
             this.databaseActivity54.CommandText = "WFL_Order_RESET_NEW";
-            connectionstring23.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring23.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring23.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring23.Name = "";
             this.databaseActivity54.ConnectionString = connectionstring23;
@@ -2437,7 +2437,7 @@ namespace MIBERA
             // databaseActivity57
             // 
             this.databaseActivity57.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring24.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring24.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring24.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring24.Name = "";
             this.databaseActivity57.ConnectionString = connectionstring24;
@@ -2502,7 +2502,7 @@ namespace MIBERA
             // databaseActivity53
             // 
             this.databaseActivity53.CommandText = "WFL_ORDERS_FULLY_APPROVE";
-            connectionstring25.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring25.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring25.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring25.Name = "";
             this.databaseActivity53.ConnectionString = connectionstring25;
@@ -2537,7 +2537,7 @@ namespace MIBERA
             // databaseActivity56
             // 
             this.databaseActivity56.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring26.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring26.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring26.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring26.Name = "";
             this.databaseActivity56.ConnectionString = connectionstring26;
@@ -2723,7 +2723,7 @@ namespace MIBERA
             // databaseActivity26
             // 
             this.databaseActivity26.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring27.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring27.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring27.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring27.Name = "";
             this.databaseActivity26.ConnectionString = connectionstring27;
@@ -2758,7 +2758,7 @@ namespace MIBERA
             // databaseActivity55
             // 
             this.databaseActivity55.CommandText = "PURCHASEING_UPDATE_WFL_ID";
-            connectionstring28.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring28.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring28.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring28.Name = "";
             this.databaseActivity55.ConnectionString = connectionstring28;

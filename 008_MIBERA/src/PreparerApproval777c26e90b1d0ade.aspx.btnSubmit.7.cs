@@ -538,7 +538,7 @@ namespace MIBERA {
             // databaseActivity37
             // 
             this.databaseActivity37.CommandText = "WFL_ORDERS_FULLY_APPROVE";
-            connectionstring5.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring5.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring5.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring5.Name = "";
             this.databaseActivity37.ConnectionString = connectionstring5;
@@ -579,7 +579,7 @@ namespace MIBERA {
             // databaseActivity34
             // 
             this.databaseActivity34.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring6.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring6.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring6.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring6.Name = "";
             this.databaseActivity34.ConnectionString = connectionstring6;
@@ -617,7 +617,7 @@ namespace MIBERA {
             // databaseActivity13
             // 
             this.databaseActivity13.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring7.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring7.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring7.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring7.Name = "";
             this.databaseActivity13.ConnectionString = connectionstring7;
@@ -647,7 +647,7 @@ namespace MIBERA {
             // databaseActivity11
             // 
             this.databaseActivity11.CommandText = "WFL_PURCHASE_ORDER_RESET";
-            connectionstring8.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring8.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring8.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring8.Name = "";
             this.databaseActivity11.ConnectionString = connectionstring8;
@@ -675,7 +675,7 @@ namespace MIBERA {
             // databaseActivity6
             // 
             this.databaseActivity6.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring9.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring9.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring9.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring9.Name = "";
             this.databaseActivity6.ConnectionString = connectionstring9;
@@ -705,7 +705,7 @@ namespace MIBERA {
             // databaseActivity15
             // 
             this.databaseActivity15.CommandText = "WFL_PURCHASE_ORDER_RESET";
-            connectionstring10.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring10.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring10.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring10.Name = "";
             this.databaseActivity15.ConnectionString = connectionstring10;
@@ -735,7 +735,7 @@ namespace MIBERA {
             // databaseActivity4
             // 
             this.databaseActivity4.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring11.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring11.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring11.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring11.Name = "";
             this.databaseActivity4.ConnectionString = connectionstring11;
@@ -764,7 +764,7 @@ namespace MIBERA {
             // databaseActivity16
             // 
             this.databaseActivity16.CommandText = "WFL_PURCHASE_ORDER_RESET";
-            connectionstring12.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring12.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring12.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring12.Name = "";
             this.databaseActivity16.ConnectionString = connectionstring12;
@@ -875,7 +875,7 @@ namespace MIBERA {
             // databaseActivity33
             // 
             this.databaseActivity33.CommandText = "WFL_ORDERS_FULLY_APPROVE";
-            connectionstring13.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring13.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring13.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring13.Name = "";
             this.databaseActivity33.ConnectionString = connectionstring13;
@@ -916,7 +916,7 @@ namespace MIBERA {
             // databaseActivity9
             // 
             this.databaseActivity9.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring14.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring14.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring14.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring14.Name = "";
             this.databaseActivity9.ConnectionString = connectionstring14;
@@ -985,7 +985,7 @@ namespace MIBERA {
             // databaseActivity36
             // 
             this.databaseActivity36.CommandText = "WFL_ORDERS_FULLY_APPROVE";
-            connectionstring15.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring15.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring15.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring15.Name = "";
             this.databaseActivity36.ConnectionString = connectionstring15;
@@ -1026,7 +1026,7 @@ namespace MIBERA {
             // databaseActivity5
             // 
             this.databaseActivity5.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring16.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring16.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring16.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring16.Name = "";
             this.databaseActivity5.ConnectionString = connectionstring16;
@@ -1086,7 +1086,7 @@ namespace MIBERA {
             // databaseActivity35
             // 
             this.databaseActivity35.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring17.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring17.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring17.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring17.Name = "";
             this.databaseActivity35.ConnectionString = connectionstring17;
@@ -1127,7 +1127,7 @@ namespace MIBERA {
             // databaseActivity3
             // 
             this.databaseActivity3.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring18.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring18.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring18.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring18.Name = "";
             this.databaseActivity3.ConnectionString = connectionstring18;
@@ -1165,7 +1165,7 @@ namespace MIBERA {
             // databaseActivity18
             // 
             this.databaseActivity18.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring19.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring19.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring19.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring19.Name = "";
             this.databaseActivity18.ConnectionString = connectionstring19;
@@ -1195,7 +1195,7 @@ namespace MIBERA {
             // databaseActivity24
             // 
             this.databaseActivity24.CommandText = "WFL_PURCHASE_ORDER_RESET";
-            connectionstring20.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring20.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring20.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring20.Name = "";
             this.databaseActivity24.ConnectionString = connectionstring20;
@@ -1225,7 +1225,7 @@ namespace MIBERA {
             // databaseActivity14
             // 
             this.databaseActivity14.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring21.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring21.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring21.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring21.Name = "";
             this.databaseActivity14.ConnectionString = connectionstring21;
@@ -1255,7 +1255,7 @@ namespace MIBERA {
             // databaseActivity23
             // 
             this.databaseActivity23.CommandText = "WFL_PURCHASE_ORDER_RESET";
-            connectionstring22.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring22.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring22.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring22.Name = "";
             this.databaseActivity23.ConnectionString = connectionstring22;
@@ -1285,7 +1285,7 @@ namespace MIBERA {
             // databaseActivity12
             // 
             this.databaseActivity12.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring23.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring23.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring23.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring23.Name = "";
             this.databaseActivity12.ConnectionString = connectionstring23;
@@ -1315,7 +1315,7 @@ namespace MIBERA {
             // databaseActivity22
             // 
             this.databaseActivity22.CommandText = "WFL_PURCHASE_ORDER_RESET";
-            connectionstring24.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring24.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring24.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring24.Name = "";
             this.databaseActivity22.ConnectionString = connectionstring24;
@@ -1345,7 +1345,7 @@ namespace MIBERA {
             // databaseActivity21
             // 
             this.databaseActivity21.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring25.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring25.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring25.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring25.Name = "";
             this.databaseActivity21.ConnectionString = connectionstring25;
@@ -1375,7 +1375,7 @@ namespace MIBERA {
             // databaseActivity10
             // 
             this.databaseActivity10.CommandText = "WFL_PURCHASE_ORDER_RESET";
-            connectionstring26.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring26.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring26.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring26.Name = "";
             this.databaseActivity10.ConnectionString = connectionstring26;
@@ -1405,7 +1405,7 @@ namespace MIBERA {
             // databaseActivity8
             // 
             this.databaseActivity8.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring27.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring27.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring27.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring27.Name = "";
             this.databaseActivity8.ConnectionString = connectionstring27;
@@ -1435,7 +1435,7 @@ namespace MIBERA {
             // databaseActivity20
             // 
             this.databaseActivity20.CommandText = "WFL_PURCHASE_ORDER_RESET";
-            connectionstring28.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring28.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring28.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring28.Name = "";
             this.databaseActivity20.ConnectionString = connectionstring28;
@@ -1481,7 +1481,7 @@ namespace MIBERA {
             // databaseActivity27
             // 
             this.databaseActivity27.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring29.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring29.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring29.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring29.Name = "";
             this.databaseActivity27.ConnectionString = connectionstring29;
@@ -1524,7 +1524,7 @@ namespace MIBERA {
             // databaseActivity2
             // 
             this.databaseActivity2.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring30.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring30.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring30.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring30.Name = "";
             this.databaseActivity2.ConnectionString = connectionstring30;
@@ -1554,7 +1554,7 @@ namespace MIBERA {
             // databaseActivity19
             // 
             this.databaseActivity19.CommandText = "WFL_PURCHASE_ORDER_RESET";
-            connectionstring31.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring31.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring31.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring31.Name = "";
             this.databaseActivity19.ConnectionString = connectionstring31;
@@ -1813,7 +1813,7 @@ namespace MIBERA {
             // databaseActivity32
             // 
             this.databaseActivity32.CommandText = "WFL_ORDERS_FULLY_APPROVE";
-            connectionstring32.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring32.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring32.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring32.Name = "";
             this.databaseActivity32.ConnectionString = connectionstring32;
@@ -1848,7 +1848,7 @@ namespace MIBERA {
             // databaseActivity17
             // 
             this.databaseActivity17.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring33.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring33.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring33.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring33.Name = "";
             this.databaseActivity17.ConnectionString = connectionstring33;
@@ -1908,7 +1908,7 @@ namespace MIBERA {
             // databaseActivity31
             // 
             this.databaseActivity31.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring34.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring34.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring34.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring34.Name = "";
             this.databaseActivity31.ConnectionString = connectionstring34;
@@ -1973,7 +1973,7 @@ namespace MIBERA {
             // databaseActivity30
             // 
             this.databaseActivity30.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring35.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring35.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring35.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring35.Name = "";
             this.databaseActivity30.ConnectionString = connectionstring35;
@@ -2038,7 +2038,7 @@ namespace MIBERA {
             // databaseActivity29
             // 
             this.databaseActivity29.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring36.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring36.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring36.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring36.Name = "";
             this.databaseActivity29.ConnectionString = connectionstring36;
@@ -2103,7 +2103,7 @@ namespace MIBERA {
             // databaseActivity7
             // 
             this.databaseActivity7.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring37.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring37.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring37.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring37.Name = "";
             this.databaseActivity7.ConnectionString = connectionstring37;
@@ -2133,7 +2133,7 @@ namespace MIBERA {
             // databaseActivity28
             // 
             this.databaseActivity28.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring38.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring38.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring38.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring38.Name = "";
             this.databaseActivity28.ConnectionString = connectionstring38;
@@ -2211,7 +2211,7 @@ namespace MIBERA {
             // databaseActivity25
             // 
             this.databaseActivity25.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring39.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring39.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring39.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring39.Name = "";
             this.databaseActivity25.ConnectionString = connectionstring39;
@@ -2252,7 +2252,7 @@ namespace MIBERA {
             // databaseActivity1
             // 
             this.databaseActivity1.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
-            connectionstring40.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+            connectionstring40.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
             connectionstring40.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring40.Name = "";
             this.databaseActivity1.ConnectionString = connectionstring40;
@@ -2597,7 +2597,7 @@ namespace MIBERA {
             // databaseActivity26
             // 
             this.databaseActivity26.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
-            connectionstring41.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring41.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring41.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring41.Name = "";
             this.databaseActivity26.ConnectionString = connectionstring41;
@@ -2632,7 +2632,7 @@ namespace MIBERA {
             // databaseActivity55
             // 
             this.databaseActivity55.CommandText = "PURCHASEING_UPDATE_WFL_ID";
-            connectionstring42.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True;USER ID=erp;PASSWORD=<password>";
+            connectionstring42.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
             connectionstring42.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
             connectionstring42.Name = "";
             this.databaseActivity55.ConnectionString = connectionstring42;

@@ -11,6 +11,7 @@ namespace MIBERA.Workflow.Activities
     /// Runs CommandText as a stored procedure with one parameter for each parameter binding. The
     /// running program's connectionStrings entry named after the step's DatasourceType gives the
     /// provider and, where it has one, the connection string that stands in for ConnectionStringText.
+    /// The steps name no user or password: those stand in that entry alone.
     /// </summary>
     public class DatabaseActivity : Activity
     {
