@@ -236,6 +236,7 @@ namespace MIBERA {
         private System.Workflow.Activities.IfElseActivity ifElseActivity13;
         
         private System.Workflow.ComponentModel.TerminateActivity terminateActivity9;
+        private System.Workflow.ComponentModel.TerminateActivity terminateActivity12;
         
         private MIBERA.Workflow.Activities.InitiatorActivity initiatorActivity10;
         

@@ -164,6 +164,7 @@ namespace MIBERA {
         private MIBERA.Workflow.Activities.ApproveDocumentActivity approveDocumentActivity12;
         
         private System.Workflow.ComponentModel.TerminateActivity terminateActivity9;
+        private System.Workflow.ComponentModel.TerminateActivity terminateActivity12;
         
         private MIBERA.Workflow.Activities.RejectDocumentActivity rejectDocumentActivity9;
         

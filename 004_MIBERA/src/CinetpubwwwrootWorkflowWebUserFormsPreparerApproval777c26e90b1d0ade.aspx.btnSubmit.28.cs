@@ -687,7 +687,7 @@ namespace MIBERA {
             activitybind33.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding82.ParameterName = "P_ID";
             workflowParameterBinding82.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind33)));
-            activitybind34.Name = "employeeActivity1";
+            activitybind34.Name = "employeeActivity5";
             activitybind34.Path = "UserName";
             workflowParameterBinding83.ParameterName = "P_USERNAME";
             workflowParameterBinding83.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind34)));

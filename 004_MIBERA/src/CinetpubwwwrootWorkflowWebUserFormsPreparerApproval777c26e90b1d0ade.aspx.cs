@@ -230,6 +230,7 @@ namespace MIBERA
             this.autoAssignActivity2 = new MIBERA.Workflow.Activities.AutoAssignActivity();
             this.ifElseActivity13 = new System.Workflow.Activities.IfElseActivity();
             this.terminateActivity9 = new System.Workflow.ComponentModel.TerminateActivity();
+            this.terminateActivity12 = new System.Workflow.ComponentModel.TerminateActivity();
             this.initiatorActivity10 = new MIBERA.Workflow.Activities.InitiatorActivity();
             this.ifElseActivity9 = new System.Workflow.Activities.IfElseActivity();
             this.rejectDocumentActivity9 = new MIBERA.Workflow.Activities.RejectDocumentActivity();

@@ -8,7 +8,10 @@ namespace MIBERA {
         /// branches of each listen in the "PO more than 5000" chain and its final listen, the
         /// ifElseBranchActivity2 subtree, the branches that skip or add an approver, the Condition8
         /// listens (approve, or reject) and the listen of the Condition6 step. Each activity that
-        /// 004 itself leaves unset takes the settings of the same-named activity of 007, else 008.
+        /// 004 itself leaves unset takes the settings of the same-named activity of 007, else 008,
+        /// but for two: databaseActivity30 records listenActivity6's own approver, employeeActivity7,
+        /// as 004's databaseActivity44 and 51 do, and a rejection at the final listen ends the
+        /// workflow with terminateActivity12, as it does in 007.
         /// </summary>
         private void InitializeComponentPart3() {
             System.Workflow.ComponentModel.ActivityBind activitybind48 = new System.Workflow.ComponentModel.ActivityBind();
@@ -416,7 +419,7 @@ namespace MIBERA {
             activitybind58.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding146.ParameterName = "P_ID";
             workflowParameterBinding146.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind58)));
-            activitybind59.Name = "employeeActivity1";
+            activitybind59.Name = "employeeActivity7";
             activitybind59.Path = "UserName";
             workflowParameterBinding147.ParameterName = "P_USERNAME";
             workflowParameterBinding147.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind59)));
@@ -668,7 +671,9 @@ namespace MIBERA {
             this.approveDocumentActivity15.EventName = "RaiseApproveDocumentWorkflowEvent";
             this.approveDocumentActivity15.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.approveDocumentActivity15.Name = "approveDocumentActivity15";
+            this.terminateActivity12.Name = "terminateActivity12";
             this.eventDrivenActivity24.Activities.Add(this.rejectDocumentActivity12);
+            this.eventDrivenActivity24.Activities.Add(this.terminateActivity12);
             this.eventDrivenActivity24.Name = "eventDrivenActivity24";
             this.eventDrivenActivity23.Activities.Add(this.approveDocumentActivity12);
             this.eventDrivenActivity23.Name = "eventDrivenActivity23";

@@ -22,6 +22,7 @@ namespace MIBERA {
         /// those bindings name another activity by string (for example "autoAssignActivity2" or
         /// "employeeActivity5"), so renaming a field silently breaks them.
         /// </summary>
+        private System.Workflow.ComponentModel.TerminateActivity terminateActivity12;
         private System.Workflow.ComponentModel.TerminateActivity terminateActivity11;
         private MIBERA.Workflow.Activities.RejectDocumentActivity rejectDocumentActivity11;
         private MIBERA.Workflow.Activities.ApproveDocumentActivity approveDocumentActivity11;
@@ -463,6 +464,7 @@ namespace MIBERA {
             System.Workflow.Activities.Rules.RuleConditionReference ruleconditionreference12 = new System.Workflow.Activities.Rules.RuleConditionReference();
             System.Workflow.Activities.Rules.RuleConditionReference ruleconditionreference13 = new System.Workflow.Activities.Rules.RuleConditionReference();
             System.Workflow.Activities.Rules.RuleConditionReference ruleconditionreference14 = new System.Workflow.Activities.Rules.RuleConditionReference();
+            this.terminateActivity12 = new System.Workflow.ComponentModel.TerminateActivity();
             this.terminateActivity11 = new System.Workflow.ComponentModel.TerminateActivity();
             this.rejectDocumentActivity11 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
             this.approveDocumentActivity11 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
@@ -1369,7 +1371,7 @@ namespace MIBERA {
             workflowparameterbinding61_databaseActivity21_P_ID_ParameterBinding.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind29_databaseActivity21_P_ID_ParameterBinding);
             workflowparameterbinding62_databaseActivity21_P_IS_APPROVED_ParameterBinding.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding63_databaseActivity21_P_NOTE_ParameterBinding.ParameterName = "P_NOTE";
-            activitybind30_databaseActivity21_P_USERNAME_ParameterBinding.Name = "employeeActivity7";
+            activitybind30_databaseActivity21_P_USERNAME_ParameterBinding.Name = "employeeActivity6";
             activitybind30_databaseActivity21_P_USERNAME_ParameterBinding.Path = "UserName";
             workflowparameterbinding64_databaseActivity21_P_USERNAME_ParameterBinding.ParameterName = "P_USERNAME";
             workflowparameterbinding64_databaseActivity21_P_USERNAME_ParameterBinding.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind30_databaseActivity21_P_USERNAME_ParameterBinding);
@@ -2141,9 +2143,14 @@ namespace MIBERA {
             this.approveDocumentActivity3.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.approveDocumentActivity3.Name = "approveDocumentActivity3";
             // 
+            // terminateActivity12
+            // 
+            this.terminateActivity12.Name = "terminateActivity12";
+            // 
             // eventDrivenActivity24
             // 
             this.eventDrivenActivity24.Activities.Add(this.rejectDocumentActivity12);
+            this.eventDrivenActivity24.Activities.Add(this.terminateActivity12);
             this.eventDrivenActivity24.Name = "eventDrivenActivity24";
             // 
             // eventDrivenActivity23

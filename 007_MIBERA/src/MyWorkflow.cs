@@ -1375,7 +1375,7 @@ namespace MIBERA
             activitybind17.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding58.ParameterName = "P_ID";
             workflowparameterbinding58.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind17)));
-            activitybind18.Name = "employeeActivity7";
+            activitybind18.Name = "employeeActivity1";
             activitybind18.Path = "UserName";
             workflowparameterbinding59.ParameterName = "P_USERNAME";
             workflowparameterbinding59.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind18)));
@@ -1410,7 +1410,7 @@ namespace MIBERA
             activitybind19.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding64.ParameterName = "P_ID";
             workflowparameterbinding64.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind19)));
-            activitybind20.Name = "employeeActivity7";
+            activitybind20.Name = "employeeActivity1";
             activitybind20.Path = "UserName";
             workflowparameterbinding65.ParameterName = "P_USERNAME";
             workflowparameterbinding65.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind20)));
@@ -1515,7 +1515,7 @@ namespace MIBERA
             activitybind25.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding82.ParameterName = "P_ID";
             workflowparameterbinding82.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind25)));
-            activitybind26.Name = "employeeActivity1";
+            activitybind26.Name = "employeeActivity5";
             activitybind26.Path = "UserName";
             workflowparameterbinding83.ParameterName = "P_USERNAME";
             workflowparameterbinding83.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind26)));

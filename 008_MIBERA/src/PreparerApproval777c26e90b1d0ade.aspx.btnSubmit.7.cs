@@ -343,6 +343,7 @@ namespace MIBERA {
             MIBERA.Workflow.Activities.Parameter parameter15 = new MIBERA.Workflow.Activities.Parameter();
             MIBERA.Workflow.Activities.Parameter parameter16 = new MIBERA.Workflow.Activities.Parameter();
             MIBERA.Workflow.Activities.Parameter parameter17 = new MIBERA.Workflow.Activities.Parameter();
+            this.terminateActivity12 = new System.Workflow.ComponentModel.TerminateActivity();
             this.terminateActivity11 = new System.Workflow.ComponentModel.TerminateActivity();
             this.rejectDocumentActivity11 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
             this.databaseActivity37 = new MIBERA.Workflow.Activities.DatabaseActivity();
@@ -2287,9 +2288,14 @@ namespace MIBERA {
             ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity3)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             ((System.Workflow.ComponentModel.Activity)(this.approveDocumentActivity3)).Name = "approveDocumentActivity3";
             // 
+            // terminateActivity12
+            // 
+            this.terminateActivity12.Name = "terminateActivity12";
+            // 
             // eventDrivenActivity24
             // 
             this.eventDrivenActivity24.Activities.Add(this.rejectDocumentActivity12);
+            this.eventDrivenActivity24.Activities.Add(this.terminateActivity12);
             this.eventDrivenActivity24.Name = "eventDrivenActivity24";
             // 
             // eventDrivenActivity23

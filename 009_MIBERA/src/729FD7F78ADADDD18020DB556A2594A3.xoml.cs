@@ -123,6 +123,7 @@ namespace MIBERA
         private AutoAssignActivity autoAssignActivity2;
         private IfElseActivity ifElseActivity13;
         private TerminateActivity terminateActivity9;
+        private TerminateActivity terminateActivity12;
         private InitiatorActivity initiatorActivity10;
         private IfElseActivity ifElseActivity9;
         private RejectDocumentActivity rejectDocumentActivity9;

@@ -33,20 +33,31 @@ namespace MIBERA.Tests
                 "WFL_PURCHASE_ORDER_UPDATE_NEW(1,1,SHEAD)",
                 "WFL_PURCHASE_ORDER_UPDATE_NEW(,1,JCARTER)",
                 "WFL_PURCHASE_ORDER_UPDATE_NEW(,1,PLANG)",
-                "WFL_PURCHASE_ORDER_UPDATE_NEW(,1,YGREEN)",
+                "WFL_PURCHASE_ORDER_UPDATE_NEW(,1,NHALE)",
                 "WFL_ORDERS_FULLY_APPROVE(,-1,JCARTER)",
                 "WFL_ORDERS_FULLY_APPROVE(,-1,JCARTER)",
             }, run.History().Skip(2));
         }
 
-        [Fact]
-        public void RejectionInsideTheChainReturnsTheOrderToTheInitiatorAndEndsTheWorkflow()
+        [Theory]
+        [InlineData(1, "JCARTER")]
+        [InlineData(2, "PLANG")]
+        public void RejectionInsideTheChainReturnsTheOrderToTheInitiatorAndEndsTheWorkflow(int approvals, string approver)
         {
-            var run = Submission.Run("001", "approve\napprove\nreject\n", "ctrlOfferValue=9000", Head);
+            var run = Submission.Run("001", string.Concat(Enumerable.Repeat("approve\n", approvals)) + "reject\n", "ctrlOfferValue=9000", Head);
 
             Assert.StartsWith("terminated", run.Outcome);
-            Assert.Equal(new[] { "SHEAD", "JCARTER", "PLANG", Submission.Initiator }, run.Assignments);
-            Assert.Equal("WFL_PURCHASE_ORDER_UPDATE_NEW(,3,PLANG)", run.History().Last());
+            Assert.Equal(new[] { approver, Submission.Initiator }, run.Assignments.Skip(approvals));
+            Assert.Equal("WFL_PURCHASE_ORDER_UPDATE_NEW(,3," + approver + ")", run.History().Last());
+        }
+
+        [Fact]
+        public void InitiatorsRejectionAtTheLastWaitEndsTheWorkflowBeforeTheLastEmployee()
+        {
+            var run = Submission.Run("001", "approve\nreject\n", "ctrlOfferValue=300", "ctrlddloffervalueJODValue=JOD", "wfRadioButtonList13024Value=1", Head);
+
+            Assert.StartsWith("terminated", run.Outcome);
+            Assert.Equal(new[] { "SHEAD", Submission.Initiator }, run.Assignments);
         }
     }
 }

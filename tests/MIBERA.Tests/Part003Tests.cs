@@ -38,6 +38,15 @@ namespace MIBERA.Tests
         }
 
         [Fact]
+        public void InitiatorsRejectionAtTheLastWaitEndsTheWorkflowBeforeTheLastEmployee()
+        {
+            var run = Submission.Run("003", "approve\nreject\n", "ctrlOfferValue=300", "ctrlddloffervalueJODValue=JOD", "wfRadioButtonList13024Value=1", Head);
+
+            Assert.StartsWith("terminated", run.Outcome);
+            Assert.Equal(new[] { "SHEAD", Submission.Initiator }, run.Assignments);
+        }
+
+        [Fact]
         public void ConditionFiveSkipsJcarter()
         {
             var run = Submission.Run("003", "approve\n", "ctrlOfferValue=9000", "wfRadioButtonList13024Value=1", Head);

@@ -38,14 +38,16 @@ namespace MIBERA.Tests
             Assert.Equal("WFL_PURCHASE_ORDER_RESET(4,,Procurement Section Head)", run.History().Last());
         }
 
-        [Fact]
-        public void RejectionWithoutResetRecordsTheRejectionByTheApprover()
+        [Theory]
+        [InlineData(0, "SHEAD")]
+        [InlineData(3, "CDUNN")]
+        public void RejectionWithoutResetRecordsTheRejectionByTheApprover(int approvals, string approver)
         {
-            var run = Submission.Run("006", "reject\n", "ctrlOfferValue=7000", Head);
+            var run = Submission.Run("006", string.Concat(Enumerable.Repeat(Approve, approvals)) + "reject\n", "ctrlOfferValue=7000", Head);
 
             Assert.StartsWith("terminated", run.Outcome);
-            Assert.Equal(new[] { "SHEAD", Submission.Initiator }, run.Assignments);
-            Assert.Equal("WFL_PURCHASE_ORDER_UPDATE(4,,SHEAD)", run.History().Last());
+            Assert.Equal(new[] { approver, Submission.Initiator }, run.Assignments.Skip(approvals));
+            Assert.Equal("WFL_PURCHASE_ORDER_UPDATE(4,," + approver + ")", run.History().Last());
         }
 
         [Fact]
@@ -66,6 +68,15 @@ namespace MIBERA.Tests
             Assert.Equal("completed", run.Outcome);
             Assert.Equal(new[] { "SHEAD", Submission.Initiator, "DELLIS" }, run.Assignments);
             Assert.Equal(new[] { "WFL_PURCHASE_ORDER_UPDATE(2,,SHEAD)" }, run.History().Skip(2));
+        }
+
+        [Fact]
+        public void InitiatorsRejectionAtTheLastWaitEndsTheWorkflowBeforeTheLastEmployee()
+        {
+            var run = Submission.Run("006", Approve + "reject\n", "ctrlOfferValue=300", "ctrlddloffervalueJODValue=JOD", "wfRadioButtonList13024Value=1", Head);
+
+            Assert.StartsWith("terminated", run.Outcome);
+            Assert.Equal(new[] { "SHEAD", Submission.Initiator }, run.Assignments);
         }
 
         [Fact]

@@ -31,6 +31,18 @@ namespace MIBERA.Tests
         }
 
         [Theory]
+        [InlineData(1, "JSMITH")]
+        [InlineData(3, "YGREEN")]
+        public void RejectionWithoutResetInTheLongChainRecordsTheRejectionByTheApprover(int approvals, string approver)
+        {
+            var run = Submission.Run("007", string.Concat(Enumerable.Repeat("approve\n", approvals)) + "reject\n", "ctrlOfferValue=9000", Head);
+
+            Assert.StartsWith("terminated", run.Outcome);
+            Assert.Equal(new[] { approver, Submission.Initiator }, run.Assignments.Skip(approvals));
+            Assert.Equal("WFL_PURCHASE_ORDER_UPDATE_NEW(,3," + approver + ")", run.History().Last());
+        }
+
+        [Theory]
         [InlineData("ctrlddlapprovaltypeValue=1")]
         [InlineData("ctrlresetckeckbox=True")]
         public void RejectionOnEitherRouteReturnsTheOrderToTheInitiator(string route)
