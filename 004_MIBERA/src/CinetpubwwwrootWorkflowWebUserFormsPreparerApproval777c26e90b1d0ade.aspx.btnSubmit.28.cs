@@ -879,7 +879,7 @@ namespace MIBERA {
             workflowParameterBinding114.ParameterName = "P_USERNAME";
             workflowParameterBinding114.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind46)));
             workflowParameterBinding115.ParameterName = "ACTION_CODE";
-            workflowParameterBinding115.Value = "1";
+            workflowParameterBinding115.Value = "-1";
             workflowParameterBinding116.ParameterName = "CRG_BRN_ID";
             workflowParameterBinding116.Value = "1";
             workflowParameterBinding117.ParameterName = "CRG_COM_ID";

@@ -1629,7 +1629,7 @@ namespace MIBERA
             workflowparameterbinding102.ParameterName = "P_USERNAME";
             workflowparameterbinding102.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind32)));
             workflowparameterbinding103.ParameterName = "ACTION_CODE";
-            workflowparameterbinding103.Value = "1";
+            workflowparameterbinding103.Value = "-1";
             workflowparameterbinding104.ParameterName = "CRG_BRN_ID";
             workflowparameterbinding104.Value = "1";
             workflowparameterbinding105.ParameterName = "CRG_COM_ID";
