@@ -659,7 +659,7 @@ namespace MIBERA {
             this.databaseActivity13.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring1 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring1.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring1.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring1.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring1.Name = "";
             this.databaseActivity13.ConnectionString = connectionstring1;
             this.databaseActivity13.DataSet = null;
@@ -695,7 +695,7 @@ namespace MIBERA {
             this.databaseActivity11.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring2 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring2.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring2.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring2.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring2.Name = "";
             this.databaseActivity11.ConnectionString = connectionstring2;
             this.databaseActivity11.DataSet = null;
@@ -728,7 +728,7 @@ namespace MIBERA {
             this.databaseActivity6.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring3 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring3.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring3.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring3.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring3.Name = "";
             this.databaseActivity6.ConnectionString = connectionstring3;
             this.databaseActivity6.DataSet = null;
@@ -764,7 +764,7 @@ namespace MIBERA {
             this.databaseActivity15.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring4 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring4.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring4.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring4.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring4.Name = "";
             this.databaseActivity15.ConnectionString = connectionstring4;
             this.databaseActivity15.DataSet = null;
@@ -800,7 +800,7 @@ namespace MIBERA {
             this.databaseActivity4.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring5 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring5.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring5.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring5.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring5.Name = "";
             this.databaseActivity4.ConnectionString = connectionstring5;
             this.databaseActivity4.DataSet = null;
@@ -836,7 +836,7 @@ namespace MIBERA {
             this.databaseActivity16.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring6 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring6.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring6.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring6.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring6.Name = "";
             this.databaseActivity16.ConnectionString = connectionstring6;
             this.databaseActivity16.DataSet = null;
@@ -951,7 +951,7 @@ namespace MIBERA {
             this.databaseActivity9.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring7 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring7.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring7.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring7.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring7.Name = "";
             this.databaseActivity9.ConnectionString = connectionstring7;
             this.databaseActivity9.DataSet = null;
@@ -1026,7 +1026,7 @@ namespace MIBERA {
             this.databaseActivity5.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring8 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring8.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring8.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring8.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring8.Name = "";
             this.databaseActivity5.ConnectionString = connectionstring8;
             this.databaseActivity5.DataSet = null;
@@ -1092,7 +1092,7 @@ namespace MIBERA {
             this.databaseActivity3.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring9 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring9.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring9.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring9.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring9.Name = "";
             this.databaseActivity3.ConnectionString = connectionstring9;
             this.databaseActivity3.DataSet = null;
@@ -1136,7 +1136,7 @@ namespace MIBERA {
             this.databaseActivity18.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring10 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring10.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring10.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring10.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring10.Name = "";
             this.databaseActivity18.ConnectionString = connectionstring10;
             this.databaseActivity18.DataSet = null;
@@ -1172,7 +1172,7 @@ namespace MIBERA {
             this.databaseActivity24.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring11 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring11.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring11.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring11.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring11.Name = "";
             this.databaseActivity24.ConnectionString = connectionstring11;
             this.databaseActivity24.DataSet = null;
@@ -1208,7 +1208,7 @@ namespace MIBERA {
             this.databaseActivity14.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring12 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring12.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring12.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring12.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring12.Name = "";
             this.databaseActivity14.ConnectionString = connectionstring12;
             this.databaseActivity14.DataSet = null;
@@ -1244,7 +1244,7 @@ namespace MIBERA {
             this.databaseActivity23.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring13 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring13.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring13.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring13.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring13.Name = "";
             this.databaseActivity23.ConnectionString = connectionstring13;
             this.databaseActivity23.DataSet = null;
@@ -1280,7 +1280,7 @@ namespace MIBERA {
             this.databaseActivity12.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring14 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring14.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring14.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring14.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring14.Name = "";
             this.databaseActivity12.ConnectionString = connectionstring14;
             this.databaseActivity12.DataSet = null;
@@ -1316,7 +1316,7 @@ namespace MIBERA {
             this.databaseActivity22.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring15 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring15.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring15.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring15.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring15.Name = "";
             this.databaseActivity22.ConnectionString = connectionstring15;
             this.databaseActivity22.DataSet = null;
@@ -1352,7 +1352,7 @@ namespace MIBERA {
             this.databaseActivity21.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring16 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring16.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring16.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring16.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring16.Name = "";
             this.databaseActivity21.ConnectionString = connectionstring16;
             this.databaseActivity21.DataSet = null;
@@ -1388,7 +1388,7 @@ namespace MIBERA {
             this.databaseActivity10.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring17 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring17.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring17.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring17.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring17.Name = "";
             this.databaseActivity10.ConnectionString = connectionstring17;
             this.databaseActivity10.DataSet = null;
@@ -1424,7 +1424,7 @@ namespace MIBERA {
             this.databaseActivity8.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring18 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring18.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring18.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring18.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring18.Name = "";
             this.databaseActivity8.ConnectionString = connectionstring18;
             this.databaseActivity8.DataSet = null;
@@ -1460,7 +1460,7 @@ namespace MIBERA {
             this.databaseActivity20.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring19 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring19.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring19.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring19.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring19.Name = "";
             this.databaseActivity20.ConnectionString = connectionstring19;
             this.databaseActivity20.DataSet = null;
@@ -1520,7 +1520,7 @@ namespace MIBERA {
             this.databaseActivity2.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring20 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring20.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring20.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring20.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring20.Name = "";
             this.databaseActivity2.ConnectionString = connectionstring20;
             this.databaseActivity2.DataSet = null;
@@ -1556,7 +1556,7 @@ namespace MIBERA {
             this.databaseActivity19.CommandText = "WFL_PURCHASE_ORDER_RESET";
             MIBERA.Workflow.Data.ConnectionString connectionstring21 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring21.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring21.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring21.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring21.Name = "";
             this.databaseActivity19.ConnectionString = connectionstring21;
             this.databaseActivity19.DataSet = null;
@@ -1816,7 +1816,7 @@ namespace MIBERA {
             this.databaseActivity17.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring22 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring22.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring22.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring22.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring22.Name = "";
             this.databaseActivity17.ConnectionString = connectionstring22;
             this.databaseActivity17.DataSet = null;
@@ -1972,7 +1972,7 @@ namespace MIBERA {
             this.databaseActivity7.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring23 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring23.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring23.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring23.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring23.Name = "";
             this.databaseActivity7.ConnectionString = connectionstring23;
             this.databaseActivity7.DataSet = null;
@@ -2051,7 +2051,7 @@ namespace MIBERA {
             this.databaseActivity25.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring24 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring24.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring24.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring24.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring24.Name = "";
             this.databaseActivity25.ConnectionString = connectionstring24;
             this.databaseActivity25.DataSet = null;
@@ -2103,7 +2103,7 @@ namespace MIBERA {
             this.databaseActivity1.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             MIBERA.Workflow.Data.ConnectionString connectionstring25 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring25.ConnectionStringText = @"Data Source=dbhost.example;Persist Security Info=True";
-            connectionstring25.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring25.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring25.Name = "";
             this.databaseActivity1.ConnectionString = connectionstring25;
             this.databaseActivity1.DataSet = null;
@@ -2455,7 +2455,7 @@ namespace MIBERA {
             this.databaseActivity26.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             MIBERA.Workflow.Data.ConnectionString connectionstring26 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring26.ConnectionStringText = "DATA SOURCE=dbhost.example;PERSIST SECURITY INFO=True";
-            connectionstring26.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring26.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring26.Name = "";
             this.databaseActivity26.ConnectionString = connectionstring26;
             this.databaseActivity26.DataSet = null;
@@ -2499,7 +2499,7 @@ namespace MIBERA {
             this.databaseActivity55.CommandText = "PURCHASEING_UPDATE_WFL_ID";
             MIBERA.Workflow.Data.ConnectionString connectionstring27 = new MIBERA.Workflow.Data.ConnectionString();
             connectionstring27.ConnectionStringText = "DATA SOURCE=dbhost.example;PERSIST SECURITY INFO=True";
-            connectionstring27.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring27.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring27.Name = "";
             this.databaseActivity55.ConnectionString = connectionstring27;
             this.databaseActivity55.DataSet = null;

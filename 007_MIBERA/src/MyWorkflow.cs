@@ -964,7 +964,7 @@ namespace MIBERA
             // 
             this.databaseActivity4.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring1.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring1.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring1.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring1.Name = "";
             this.databaseActivity4.ConnectionString = connectionstring1;
             this.databaseActivity4.DataSet = null;
@@ -993,7 +993,7 @@ namespace MIBERA
             // 
             this.databaseActivity16.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring2.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring2.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring2.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring2.Name = "";
             this.databaseActivity16.ConnectionString = connectionstring2;
             this.databaseActivity16.DataSet = null;
@@ -1048,7 +1048,7 @@ namespace MIBERA
             // 
             this.databaseActivity31.CommandText = "WFL_ORDERS_FULLY_APPROVE";
             connectionstring3.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring3.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring3.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring3.Name = "";
             this.databaseActivity31.ConnectionString = connectionstring3;
             this.databaseActivity31.DataSet = null;
@@ -1083,7 +1083,7 @@ namespace MIBERA
             // 
             this.databaseActivity9.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring4.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring4.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring4.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring4.Name = "";
             this.databaseActivity9.ConnectionString = connectionstring4;
             this.databaseActivity9.DataSet = null;
@@ -1157,7 +1157,7 @@ namespace MIBERA
             // 
             this.databaseActivity36.CommandText = "WFL_ORDERS_FULLY_APPROVE";
             connectionstring5.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring5.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring5.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring5.Name = "";
             this.databaseActivity36.ConnectionString = connectionstring5;
             this.databaseActivity36.DataSet = null;
@@ -1198,7 +1198,7 @@ namespace MIBERA
             // 
             this.databaseActivity27.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring6.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring6.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring6.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring6.Name = "";
             this.databaseActivity27.ConnectionString = connectionstring6;
             this.databaseActivity27.DataSet = null;
@@ -1269,7 +1269,7 @@ namespace MIBERA
             // 
             this.databaseActivity35.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring7.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring7.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring7.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring7.Name = "";
             this.databaseActivity35.ConnectionString = connectionstring7;
             this.databaseActivity35.DataSet = null;
@@ -1310,7 +1310,7 @@ namespace MIBERA
             // 
             this.databaseActivity3.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring8.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring8.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring8.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring8.Name = "";
             this.databaseActivity3.ConnectionString = connectionstring8;
             this.databaseActivity3.DataSet = null;
@@ -1359,7 +1359,7 @@ namespace MIBERA
             // 
             this.databaseActivity51.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring9.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring9.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring9.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring9.Name = "";
             this.databaseActivity51.ConnectionString = connectionstring9;
             this.databaseActivity51.DataSet = null;
@@ -1394,7 +1394,7 @@ namespace MIBERA
             // 
             this.databaseActivity44.CommandText = "WFL_Order_RESET_NEW";
             connectionstring10.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring10.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring10.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring10.Name = "";
             this.databaseActivity44.ConnectionString = connectionstring10;
             this.databaseActivity44.DataSet = null;
@@ -1429,7 +1429,7 @@ namespace MIBERA
             // 
             this.databaseActivity50.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring11.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring11.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring11.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring11.Name = "";
             this.databaseActivity50.ConnectionString = connectionstring11;
             this.databaseActivity50.DataSet = null;
@@ -1464,7 +1464,7 @@ namespace MIBERA
             // 
             this.databaseActivity43.CommandText = "WFL_Order_RESET_NEW";
             connectionstring12.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring12.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring12.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring12.Name = "";
             this.databaseActivity43.ConnectionString = connectionstring12;
             this.databaseActivity43.DataSet = null;
@@ -1499,7 +1499,7 @@ namespace MIBERA
             // 
             this.databaseActivity49.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring13.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring13.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring13.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring13.Name = "";
             this.databaseActivity49.ConnectionString = connectionstring13;
             this.databaseActivity49.DataSet = null;
@@ -1534,7 +1534,7 @@ namespace MIBERA
             // 
             this.databaseActivity42.CommandText = "WFL_Order_RESET_NEW";
             connectionstring14.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring14.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring14.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring14.Name = "";
             this.databaseActivity42.ConnectionString = connectionstring14;
             this.databaseActivity42.DataSet = null;
@@ -1569,7 +1569,7 @@ namespace MIBERA
             // 
             this.databaseActivity47.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring15.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring15.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring15.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring15.Name = "";
             this.databaseActivity47.ConnectionString = connectionstring15;
             this.databaseActivity47.DataSet = null;
@@ -1610,7 +1610,7 @@ namespace MIBERA
             // 
             this.databaseActivity38.CommandText = "WFL_Order_RESET_NEW";
             connectionstring16.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring16.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring16.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring16.Name = "";
             this.databaseActivity38.ConnectionString = connectionstring16;
             this.databaseActivity38.DataSet = null;
@@ -1823,7 +1823,7 @@ namespace MIBERA
             // 
             this.databaseActivity23.CommandText = "WFL_ORDERS_FULLY_APPROVE";
             connectionstring17.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring17.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring17.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring17.Name = "";
             this.databaseActivity23.ConnectionString = connectionstring17;
             this.databaseActivity23.DataSet = null;
@@ -1858,7 +1858,7 @@ namespace MIBERA
             // 
             this.databaseActivity37.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring18.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring18.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring18.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring18.Name = "";
             this.databaseActivity37.ConnectionString = connectionstring18;
             this.databaseActivity37.DataSet = null;
@@ -1929,7 +1929,7 @@ namespace MIBERA
             // 
             this.databaseActivity30.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring19.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring19.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring19.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring19.Name = "";
             this.databaseActivity30.ConnectionString = connectionstring19;
             this.databaseActivity30.DataSet = null;
@@ -1994,7 +1994,7 @@ namespace MIBERA
             // 
             this.databaseActivity29.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring20.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring20.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring20.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring20.Name = "";
             this.databaseActivity29.ConnectionString = connectionstring20;
             this.databaseActivity29.DataSet = null;
@@ -2059,7 +2059,7 @@ namespace MIBERA
             // 
             this.databaseActivity28.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring21.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring21.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring21.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring21.Name = "";
             this.databaseActivity28.ConnectionString = connectionstring21;
             this.databaseActivity28.DataSet = null;
@@ -2124,7 +2124,7 @@ namespace MIBERA
             // 
             this.databaseActivity25.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring22.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring22.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring22.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring22.Name = "";
             this.databaseActivity25.ConnectionString = connectionstring22;
             this.databaseActivity25.DataSet = null;
@@ -2403,7 +2403,7 @@ namespace MIBERA
             // 
             this.databaseActivity54.CommandText = "WFL_Order_RESET_NEW";
             connectionstring23.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring23.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring23.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring23.Name = "";
             this.databaseActivity54.ConnectionString = connectionstring23;
             this.databaseActivity54.DataSet = null;
@@ -2438,7 +2438,7 @@ namespace MIBERA
             // 
             this.databaseActivity57.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring24.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring24.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring24.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring24.Name = "";
             this.databaseActivity57.ConnectionString = connectionstring24;
             this.databaseActivity57.DataSet = null;
@@ -2503,7 +2503,7 @@ namespace MIBERA
             // 
             this.databaseActivity53.CommandText = "WFL_ORDERS_FULLY_APPROVE";
             connectionstring25.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring25.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring25.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring25.Name = "";
             this.databaseActivity53.ConnectionString = connectionstring25;
             this.databaseActivity53.DataSet = null;
@@ -2538,7 +2538,7 @@ namespace MIBERA
             // 
             this.databaseActivity56.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring26.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring26.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring26.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring26.Name = "";
             this.databaseActivity56.ConnectionString = connectionstring26;
             this.databaseActivity56.DataSet = null;
@@ -2724,7 +2724,7 @@ namespace MIBERA
             // 
             this.databaseActivity26.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring27.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring27.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring27.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring27.Name = "";
             this.databaseActivity26.ConnectionString = connectionstring27;
             this.databaseActivity26.DataSet = null;
@@ -2759,7 +2759,7 @@ namespace MIBERA
             // 
             this.databaseActivity55.CommandText = "PURCHASEING_UPDATE_WFL_ID";
             connectionstring28.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring28.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring28.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring28.Name = "";
             this.databaseActivity55.ConnectionString = connectionstring28;
             this.databaseActivity55.DataSet = null;
@@ -2785,52 +2785,52 @@ namespace MIBERA
             // 
             this.importPageActivity1.ActionButton = "btnSubmit";
             importpageactivity1_parameter.Name = "wfTextBoxOnly16417";
-            importpageactivity1_parameter.Type = ((MIBERA.Workflow.Activities.ParameterType)(1));
+            importpageactivity1_parameter.Type = MIBERA.Workflow.Activities.ParameterType.String;
             importpageactivity1_parameter.Value = "";
             importpageactivity1_parameter1.Name = "ctrlOfferValue";
-            importpageactivity1_parameter1.Type = ((MIBERA.Workflow.Activities.ParameterType)(1));
+            importpageactivity1_parameter1.Type = MIBERA.Workflow.Activities.ParameterType.String;
             importpageactivity1_parameter1.Value = "";
             importpageactivity1_parameter2.Name = "chkDelete";
-            importpageactivity1_parameter2.Type = ((MIBERA.Workflow.Activities.ParameterType)(1));
+            importpageactivity1_parameter2.Type = MIBERA.Workflow.Activities.ParameterType.String;
             importpageactivity1_parameter2.Value = "";
             importpageactivity1_parameter3.Name = "ctrlresetckeckbox";
-            importpageactivity1_parameter3.Type = ((MIBERA.Workflow.Activities.ParameterType)(1));
+            importpageactivity1_parameter3.Type = MIBERA.Workflow.Activities.ParameterType.String;
             importpageactivity1_parameter3.Value = "";
             importpageactivity1_parameter4.Name = "ctrlddlapprovaltypeText";
-            importpageactivity1_parameter4.Type = ((MIBERA.Workflow.Activities.ParameterType)(1));
+            importpageactivity1_parameter4.Type = MIBERA.Workflow.Activities.ParameterType.String;
             importpageactivity1_parameter4.Value = "";
             importpageactivity1_parameter5.Name = "ctrlddlapprovaltypeValue";
-            importpageactivity1_parameter5.Type = ((MIBERA.Workflow.Activities.ParameterType)(1));
+            importpageactivity1_parameter5.Type = MIBERA.Workflow.Activities.ParameterType.String;
             importpageactivity1_parameter5.Value = "";
             importpageactivity1_parameter6.Name = "ctrlddloffervalueJODText";
-            importpageactivity1_parameter6.Type = ((MIBERA.Workflow.Activities.ParameterType)(1));
+            importpageactivity1_parameter6.Type = MIBERA.Workflow.Activities.ParameterType.String;
             importpageactivity1_parameter6.Value = "";
             importpageactivity1_parameter7.Name = "ctrlddloffervalueJODValue";
-            importpageactivity1_parameter7.Type = ((MIBERA.Workflow.Activities.ParameterType)(1));
+            importpageactivity1_parameter7.Type = MIBERA.Workflow.Activities.ParameterType.String;
             importpageactivity1_parameter7.Value = "";
             importpageactivity1_parameter8.Name = "ctrlTaskIDDDLText";
-            importpageactivity1_parameter8.Type = ((MIBERA.Workflow.Activities.ParameterType)(1));
+            importpageactivity1_parameter8.Type = MIBERA.Workflow.Activities.ParameterType.String;
             importpageactivity1_parameter8.Value = "";
             importpageactivity1_parameter9.Name = "ctrlTaskIDDDLValue";
-            importpageactivity1_parameter9.Type = ((MIBERA.Workflow.Activities.ParameterType)(1));
+            importpageactivity1_parameter9.Type = MIBERA.Workflow.Activities.ParameterType.String;
             importpageactivity1_parameter9.Value = "";
             importpageactivity1_parameter10.Name = "wfRadioButtonList13024Text";
-            importpageactivity1_parameter10.Type = ((MIBERA.Workflow.Activities.ParameterType)(1));
+            importpageactivity1_parameter10.Type = MIBERA.Workflow.Activities.ParameterType.String;
             importpageactivity1_parameter10.Value = "";
             importpageactivity1_parameter11.Name = "wfRadioButtonList13024Value";
-            importpageactivity1_parameter11.Type = ((MIBERA.Workflow.Activities.ParameterType)(1));
+            importpageactivity1_parameter11.Type = MIBERA.Workflow.Activities.ParameterType.String;
             importpageactivity1_parameter11.Value = "";
             importpageactivity1_parameter12.Name = "ctrlOrderNumberTBText";
-            importpageactivity1_parameter12.Type = ((MIBERA.Workflow.Activities.ParameterType)(1));
+            importpageactivity1_parameter12.Type = MIBERA.Workflow.Activities.ParameterType.String;
             importpageactivity1_parameter12.Value = "";
             importpageactivity1_parameter13.Name = "ctrlOrderNumberTBValue";
-            importpageactivity1_parameter13.Type = ((MIBERA.Workflow.Activities.ParameterType)(1));
+            importpageactivity1_parameter13.Type = MIBERA.Workflow.Activities.ParameterType.String;
             importpageactivity1_parameter13.Value = "";
             importpageactivity1_parameter14.Name = "ctrlProcurementsectionheadtbText";
-            importpageactivity1_parameter14.Type = ((MIBERA.Workflow.Activities.ParameterType)(1));
+            importpageactivity1_parameter14.Type = MIBERA.Workflow.Activities.ParameterType.String;
             importpageactivity1_parameter14.Value = "";
             importpageactivity1_parameter15.Name = "ctrlProcurementsectionheadtbValue";
-            importpageactivity1_parameter15.Type = ((MIBERA.Workflow.Activities.ParameterType)(1));
+            importpageactivity1_parameter15.Type = MIBERA.Workflow.Activities.ParameterType.String;
             importpageactivity1_parameter15.Value = "";
             importpageactivity1_DynamicProperties.Add(importpageactivity1_parameter);
             importpageactivity1_DynamicProperties.Add(importpageactivity1_parameter1);

@@ -540,7 +540,7 @@ namespace MIBERA {
             // 
             this.databaseActivity37.CommandText = "WFL_ORDERS_FULLY_APPROVE";
             connectionstring5.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring5.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring5.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring5.Name = "";
             this.databaseActivity37.ConnectionString = connectionstring5;
             this.databaseActivity37.DataSet = null;
@@ -581,7 +581,7 @@ namespace MIBERA {
             // 
             this.databaseActivity34.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring6.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring6.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring6.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring6.Name = "";
             this.databaseActivity34.ConnectionString = connectionstring6;
             this.databaseActivity34.DataSet = null;
@@ -619,7 +619,7 @@ namespace MIBERA {
             // 
             this.databaseActivity13.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring7.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring7.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring7.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring7.Name = "";
             this.databaseActivity13.ConnectionString = connectionstring7;
             this.databaseActivity13.DataSet = null;
@@ -649,7 +649,7 @@ namespace MIBERA {
             // 
             this.databaseActivity11.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring8.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring8.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring8.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring8.Name = "";
             this.databaseActivity11.ConnectionString = connectionstring8;
             this.databaseActivity11.DataSet = null;
@@ -677,7 +677,7 @@ namespace MIBERA {
             // 
             this.databaseActivity6.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring9.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring9.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring9.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring9.Name = "";
             this.databaseActivity6.ConnectionString = connectionstring9;
             this.databaseActivity6.DataSet = null;
@@ -707,7 +707,7 @@ namespace MIBERA {
             // 
             this.databaseActivity15.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring10.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring10.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring10.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring10.Name = "";
             this.databaseActivity15.ConnectionString = connectionstring10;
             this.databaseActivity15.DataSet = null;
@@ -737,7 +737,7 @@ namespace MIBERA {
             // 
             this.databaseActivity4.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring11.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring11.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring11.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring11.Name = "";
             this.databaseActivity4.ConnectionString = connectionstring11;
             this.databaseActivity4.DataSet = null;
@@ -766,7 +766,7 @@ namespace MIBERA {
             // 
             this.databaseActivity16.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring12.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring12.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring12.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring12.Name = "";
             this.databaseActivity16.ConnectionString = connectionstring12;
             this.databaseActivity16.DataSet = null;
@@ -877,7 +877,7 @@ namespace MIBERA {
             // 
             this.databaseActivity33.CommandText = "WFL_ORDERS_FULLY_APPROVE";
             connectionstring13.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring13.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring13.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring13.Name = "";
             this.databaseActivity33.ConnectionString = connectionstring13;
             this.databaseActivity33.DataSet = null;
@@ -918,7 +918,7 @@ namespace MIBERA {
             // 
             this.databaseActivity9.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring14.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring14.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring14.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring14.Name = "";
             this.databaseActivity9.ConnectionString = connectionstring14;
             this.databaseActivity9.DataSet = null;
@@ -987,7 +987,7 @@ namespace MIBERA {
             // 
             this.databaseActivity36.CommandText = "WFL_ORDERS_FULLY_APPROVE";
             connectionstring15.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring15.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring15.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring15.Name = "";
             this.databaseActivity36.ConnectionString = connectionstring15;
             this.databaseActivity36.DataSet = null;
@@ -1028,7 +1028,7 @@ namespace MIBERA {
             // 
             this.databaseActivity5.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring16.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring16.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring16.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring16.Name = "";
             this.databaseActivity5.ConnectionString = connectionstring16;
             this.databaseActivity5.DataSet = null;
@@ -1088,7 +1088,7 @@ namespace MIBERA {
             // 
             this.databaseActivity35.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring17.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring17.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring17.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring17.Name = "";
             this.databaseActivity35.ConnectionString = connectionstring17;
             this.databaseActivity35.DataSet = null;
@@ -1129,7 +1129,7 @@ namespace MIBERA {
             // 
             this.databaseActivity3.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring18.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring18.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring18.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring18.Name = "";
             this.databaseActivity3.ConnectionString = connectionstring18;
             this.databaseActivity3.DataSet = null;
@@ -1167,7 +1167,7 @@ namespace MIBERA {
             // 
             this.databaseActivity18.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring19.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring19.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring19.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring19.Name = "";
             this.databaseActivity18.ConnectionString = connectionstring19;
             this.databaseActivity18.DataSet = null;
@@ -1197,7 +1197,7 @@ namespace MIBERA {
             // 
             this.databaseActivity24.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring20.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring20.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring20.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring20.Name = "";
             this.databaseActivity24.ConnectionString = connectionstring20;
             this.databaseActivity24.DataSet = null;
@@ -1227,7 +1227,7 @@ namespace MIBERA {
             // 
             this.databaseActivity14.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring21.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring21.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring21.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring21.Name = "";
             this.databaseActivity14.ConnectionString = connectionstring21;
             this.databaseActivity14.DataSet = null;
@@ -1257,7 +1257,7 @@ namespace MIBERA {
             // 
             this.databaseActivity23.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring22.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring22.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring22.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring22.Name = "";
             this.databaseActivity23.ConnectionString = connectionstring22;
             this.databaseActivity23.DataSet = null;
@@ -1287,7 +1287,7 @@ namespace MIBERA {
             // 
             this.databaseActivity12.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring23.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring23.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring23.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring23.Name = "";
             this.databaseActivity12.ConnectionString = connectionstring23;
             this.databaseActivity12.DataSet = null;
@@ -1317,7 +1317,7 @@ namespace MIBERA {
             // 
             this.databaseActivity22.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring24.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring24.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring24.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring24.Name = "";
             this.databaseActivity22.ConnectionString = connectionstring24;
             this.databaseActivity22.DataSet = null;
@@ -1347,7 +1347,7 @@ namespace MIBERA {
             // 
             this.databaseActivity21.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring25.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring25.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring25.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring25.Name = "";
             this.databaseActivity21.ConnectionString = connectionstring25;
             this.databaseActivity21.DataSet = null;
@@ -1377,7 +1377,7 @@ namespace MIBERA {
             // 
             this.databaseActivity10.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring26.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring26.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring26.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring26.Name = "";
             this.databaseActivity10.ConnectionString = connectionstring26;
             this.databaseActivity10.DataSet = null;
@@ -1407,7 +1407,7 @@ namespace MIBERA {
             // 
             this.databaseActivity8.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring27.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring27.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring27.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring27.Name = "";
             this.databaseActivity8.ConnectionString = connectionstring27;
             this.databaseActivity8.DataSet = null;
@@ -1437,7 +1437,7 @@ namespace MIBERA {
             // 
             this.databaseActivity20.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring28.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring28.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring28.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring28.Name = "";
             this.databaseActivity20.ConnectionString = connectionstring28;
             this.databaseActivity20.DataSet = null;
@@ -1483,7 +1483,7 @@ namespace MIBERA {
             // 
             this.databaseActivity27.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring29.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring29.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring29.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring29.Name = "";
             this.databaseActivity27.ConnectionString = connectionstring29;
             this.databaseActivity27.DataSet = null;
@@ -1526,7 +1526,7 @@ namespace MIBERA {
             // 
             this.databaseActivity2.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring30.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring30.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring30.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring30.Name = "";
             this.databaseActivity2.ConnectionString = connectionstring30;
             this.databaseActivity2.DataSet = null;
@@ -1556,7 +1556,7 @@ namespace MIBERA {
             // 
             this.databaseActivity19.CommandText = "WFL_PURCHASE_ORDER_RESET";
             connectionstring31.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring31.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring31.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring31.Name = "";
             this.databaseActivity19.ConnectionString = connectionstring31;
             this.databaseActivity19.DataSet = null;
@@ -1815,7 +1815,7 @@ namespace MIBERA {
             // 
             this.databaseActivity32.CommandText = "WFL_ORDERS_FULLY_APPROVE";
             connectionstring32.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring32.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring32.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring32.Name = "";
             this.databaseActivity32.ConnectionString = connectionstring32;
             this.databaseActivity32.DataSet = null;
@@ -1850,7 +1850,7 @@ namespace MIBERA {
             // 
             this.databaseActivity17.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring33.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring33.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring33.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring33.Name = "";
             this.databaseActivity17.ConnectionString = connectionstring33;
             this.databaseActivity17.DataSet = null;
@@ -1910,7 +1910,7 @@ namespace MIBERA {
             // 
             this.databaseActivity31.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring34.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring34.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring34.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring34.Name = "";
             this.databaseActivity31.ConnectionString = connectionstring34;
             this.databaseActivity31.DataSet = null;
@@ -1975,7 +1975,7 @@ namespace MIBERA {
             // 
             this.databaseActivity30.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring35.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring35.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring35.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring35.Name = "";
             this.databaseActivity30.ConnectionString = connectionstring35;
             this.databaseActivity30.DataSet = null;
@@ -2040,7 +2040,7 @@ namespace MIBERA {
             // 
             this.databaseActivity29.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring36.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring36.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring36.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring36.Name = "";
             this.databaseActivity29.ConnectionString = connectionstring36;
             this.databaseActivity29.DataSet = null;
@@ -2105,7 +2105,7 @@ namespace MIBERA {
             // 
             this.databaseActivity7.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring37.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring37.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring37.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring37.Name = "";
             this.databaseActivity7.ConnectionString = connectionstring37;
             this.databaseActivity7.DataSet = null;
@@ -2135,7 +2135,7 @@ namespace MIBERA {
             // 
             this.databaseActivity28.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring38.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring38.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring38.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring38.Name = "";
             this.databaseActivity28.ConnectionString = connectionstring38;
             this.databaseActivity28.DataSet = null;
@@ -2213,7 +2213,7 @@ namespace MIBERA {
             // 
             this.databaseActivity25.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring39.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring39.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring39.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring39.Name = "";
             this.databaseActivity25.ConnectionString = connectionstring39;
             this.databaseActivity25.DataSet = null;
@@ -2254,7 +2254,7 @@ namespace MIBERA {
             // 
             this.databaseActivity1.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
             connectionstring40.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
-            connectionstring40.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring40.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring40.Name = "";
             this.databaseActivity1.ConnectionString = connectionstring40;
             this.databaseActivity1.DataSet = null;
@@ -2604,7 +2604,7 @@ namespace MIBERA {
             // 
             this.databaseActivity26.CommandText = "WFL_PURCHASE_ORDER_UPDATE_NEW";
             connectionstring41.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring41.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring41.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring41.Name = "";
             this.databaseActivity26.ConnectionString = connectionstring41;
             this.databaseActivity26.DataSet = null;
@@ -2639,7 +2639,7 @@ namespace MIBERA {
             // 
             this.databaseActivity55.CommandText = "PURCHASEING_UPDATE_WFL_ID";
             connectionstring42.ConnectionStringText = "DATA SOURCE=db.example;PERSIST SECURITY INFO=True";
-            connectionstring42.DatasourceType = ((MIBERA.Workflow.Data.DatasourceTypes)(1));
+            connectionstring42.DatasourceType = MIBERA.Workflow.Data.DatasourceTypes.Oracle;
             connectionstring42.Name = "";
             this.databaseActivity55.ConnectionString = connectionstring42;
             this.databaseActivity55.DataSet = null;
