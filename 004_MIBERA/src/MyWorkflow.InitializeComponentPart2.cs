@@ -186,7 +186,7 @@ namespace MIBERA {
             activitybind1.Name = "MyWorkflow";
             activitybind1.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding1.ParameterName = "P_ID";
-            workflowParameterBinding1.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind1)));
+            workflowParameterBinding1.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind1);
             workflowParameterBinding2.ParameterName = "P_IS_APPROVED";
             workflowParameterBinding2.Value = "1";
             workflowParameterBinding3.ParameterName = "P_NOTE";
@@ -194,7 +194,7 @@ namespace MIBERA {
             activitybind2.Name = "autoAssignActivity2";
             activitybind2.Path = "EmployeeUserName";
             workflowParameterBinding4.ParameterName = "P_USERNAME";
-            workflowParameterBinding4.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind2)));
+            workflowParameterBinding4.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind2);
             this.databaseActivity3.ParameterBindings.Add(workflowParameterBinding1);
             this.databaseActivity3.ParameterBindings.Add(workflowParameterBinding2);
             this.databaseActivity3.ParameterBindings.Add(workflowParameterBinding3);
@@ -226,7 +226,7 @@ namespace MIBERA {
             activitybind3.Name = "MyWorkflow";
             activitybind3.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding5.ParameterName = "P_ID";
-            workflowParameterBinding5.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind3)));
+            workflowParameterBinding5.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind3);
             workflowParameterBinding6.ParameterName = "P_IS_APPROVED";
             workflowParameterBinding6.Value = "4";
             workflowParameterBinding7.ParameterName = "P_NOTE";
@@ -234,7 +234,7 @@ namespace MIBERA {
             activitybind4.Name = "employeeActivity10";
             activitybind4.Path = "UserName";
             workflowParameterBinding8.ParameterName = "P_USERNAME";
-            workflowParameterBinding8.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind4)));
+            workflowParameterBinding8.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind4);
             this.databaseActivity18.ParameterBindings.Add(workflowParameterBinding5);
             this.databaseActivity18.ParameterBindings.Add(workflowParameterBinding6);
             this.databaseActivity18.ParameterBindings.Add(workflowParameterBinding7);
@@ -259,11 +259,11 @@ namespace MIBERA {
             activitybind5.Name = "MyWorkflow";
             activitybind5.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding12.ParameterName = "P_ID";
-            workflowParameterBinding12.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind5)));
+            workflowParameterBinding12.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind5);
             activitybind6.Name = "employeeActivity10";
             activitybind6.Path = "UserName";
             workflowParameterBinding13.ParameterName = "P_USERNAME";
-            workflowParameterBinding13.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind6)));
+            workflowParameterBinding13.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind6);
             workflowParameterBinding14.ParameterName = "P_STP_ID";
             workflowParameterBinding14.Value = "8";
             this.databaseActivity46.ParameterBindings.Add(workflowParameterBinding9);
@@ -287,7 +287,7 @@ namespace MIBERA {
             activitybind7.Name = "MyWorkflow";
             activitybind7.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding15.ParameterName = "P_ID";
-            workflowParameterBinding15.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind7)));
+            workflowParameterBinding15.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind7);
             workflowParameterBinding16.ParameterName = "P_IS_APPROVED";
             workflowParameterBinding16.Value = "4";
             workflowParameterBinding17.ParameterName = "P_NOTE";
@@ -295,7 +295,7 @@ namespace MIBERA {
             activitybind8.Name = "employeeActivity5";
             activitybind8.Path = "UserName";
             workflowParameterBinding18.ParameterName = "P_USERNAME";
-            workflowParameterBinding18.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind8)));
+            workflowParameterBinding18.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind8);
             this.databaseActivity24.ParameterBindings.Add(workflowParameterBinding15);
             this.databaseActivity24.ParameterBindings.Add(workflowParameterBinding16);
             this.databaseActivity24.ParameterBindings.Add(workflowParameterBinding17);
@@ -320,11 +320,11 @@ namespace MIBERA {
             activitybind9.Name = "MyWorkflow";
             activitybind9.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding22.ParameterName = "P_ID";
-            workflowParameterBinding22.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind9)));
+            workflowParameterBinding22.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind9);
             activitybind10.Name = "employeeActivity8";
             activitybind10.Path = "UserName";
             workflowParameterBinding23.ParameterName = "P_USERNAME";
-            workflowParameterBinding23.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind10)));
+            workflowParameterBinding23.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind10);
             workflowParameterBinding24.ParameterName = "P_STP_ID";
             workflowParameterBinding24.Value = "8";
             this.databaseActivity52.ParameterBindings.Add(workflowParameterBinding19);
@@ -348,7 +348,7 @@ namespace MIBERA {
             activitybind11.Name = "MyWorkflow";
             activitybind11.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding25.ParameterName = "P_ID";
-            workflowParameterBinding25.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind11)));
+            workflowParameterBinding25.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind11);
             workflowParameterBinding26.ParameterName = "P_IS_APPROVED";
             workflowParameterBinding26.Value = "4";
             workflowParameterBinding27.ParameterName = "P_NOTE";
@@ -356,7 +356,7 @@ namespace MIBERA {
             activitybind12.Name = "employeeActivity8";
             activitybind12.Path = "UserName";
             workflowParameterBinding28.ParameterName = "P_USERNAME";
-            workflowParameterBinding28.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind12)));
+            workflowParameterBinding28.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind12);
             this.databaseActivity14.ParameterBindings.Add(workflowParameterBinding25);
             this.databaseActivity14.ParameterBindings.Add(workflowParameterBinding26);
             this.databaseActivity14.ParameterBindings.Add(workflowParameterBinding27);
@@ -381,11 +381,11 @@ namespace MIBERA {
             activitybind13.Name = "MyWorkflow";
             activitybind13.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding32.ParameterName = "P_ID";
-            workflowParameterBinding32.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind13)));
+            workflowParameterBinding32.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind13);
             activitybind14.Name = "employeeActivity8";
             activitybind14.Path = "UserName";
             workflowParameterBinding33.ParameterName = "P_USERNAME";
-            workflowParameterBinding33.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind14)));
+            workflowParameterBinding33.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind14);
             workflowParameterBinding34.ParameterName = "P_STP_ID";
             workflowParameterBinding34.Value = "8";
             this.databaseActivity45.ParameterBindings.Add(workflowParameterBinding29);
@@ -409,7 +409,7 @@ namespace MIBERA {
             activitybind15.Name = "MyWorkflow";
             activitybind15.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding35.ParameterName = "P_ID";
-            workflowParameterBinding35.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind15)));
+            workflowParameterBinding35.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind15);
             workflowParameterBinding36.ParameterName = "P_IS_APPROVED";
             workflowParameterBinding36.Value = "4";
             workflowParameterBinding37.ParameterName = "P_NOTE";
@@ -417,7 +417,7 @@ namespace MIBERA {
             activitybind16.Name = "employeeActivity5";
             activitybind16.Path = "UserName";
             workflowParameterBinding38.ParameterName = "P_USERNAME";
-            workflowParameterBinding38.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind16)));
+            workflowParameterBinding38.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind16);
             this.databaseActivity23.ParameterBindings.Add(workflowParameterBinding35);
             this.databaseActivity23.ParameterBindings.Add(workflowParameterBinding36);
             this.databaseActivity23.ParameterBindings.Add(workflowParameterBinding37);
@@ -442,11 +442,11 @@ namespace MIBERA {
             activitybind17.Name = "MyWorkflow";
             activitybind17.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding42.ParameterName = "P_ID";
-            workflowParameterBinding42.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind17)));
+            workflowParameterBinding42.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind17);
             activitybind18.Name = "employeeActivity7";
             activitybind18.Path = "UserName";
             workflowParameterBinding43.ParameterName = "P_USERNAME";
-            workflowParameterBinding43.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind18)));
+            workflowParameterBinding43.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind18);
             workflowParameterBinding44.ParameterName = "P_STP_ID";
             workflowParameterBinding44.Value = "8";
             this.databaseActivity51.ParameterBindings.Add(workflowParameterBinding39);
@@ -470,7 +470,7 @@ namespace MIBERA {
             activitybind19.Name = "MyWorkflow";
             activitybind19.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding45.ParameterName = "P_ID";
-            workflowParameterBinding45.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind19)));
+            workflowParameterBinding45.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind19);
             workflowParameterBinding46.ParameterName = "P_IS_APPROVED";
             workflowParameterBinding46.Value = "4";
             workflowParameterBinding47.ParameterName = "P_NOTE";
@@ -478,7 +478,7 @@ namespace MIBERA {
             activitybind20.Name = "employeeActivity7";
             activitybind20.Path = "UserName";
             workflowParameterBinding48.ParameterName = "P_USERNAME";
-            workflowParameterBinding48.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind20)));
+            workflowParameterBinding48.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind20);
             this.databaseActivity12.ParameterBindings.Add(workflowParameterBinding45);
             this.databaseActivity12.ParameterBindings.Add(workflowParameterBinding46);
             this.databaseActivity12.ParameterBindings.Add(workflowParameterBinding47);
@@ -503,11 +503,11 @@ namespace MIBERA {
             activitybind21.Name = "MyWorkflow";
             activitybind21.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding52.ParameterName = "P_ID";
-            workflowParameterBinding52.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind21)));
+            workflowParameterBinding52.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind21);
             activitybind22.Name = "employeeActivity7";
             activitybind22.Path = "UserName";
             workflowParameterBinding53.ParameterName = "P_USERNAME";
-            workflowParameterBinding53.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind22)));
+            workflowParameterBinding53.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind22);
             workflowParameterBinding54.ParameterName = "P_STP_ID";
             workflowParameterBinding54.Value = "8";
             this.databaseActivity44.ParameterBindings.Add(workflowParameterBinding49);
@@ -531,7 +531,7 @@ namespace MIBERA {
             activitybind23.Name = "MyWorkflow";
             activitybind23.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding55.ParameterName = "P_ID";
-            workflowParameterBinding55.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind23)));
+            workflowParameterBinding55.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind23);
             workflowParameterBinding56.ParameterName = "P_IS_APPROVED";
             workflowParameterBinding56.Value = "4";
             workflowParameterBinding57.ParameterName = "P_NOTE";
@@ -539,7 +539,7 @@ namespace MIBERA {
             activitybind24.Name = "employeeActivity5";
             activitybind24.Path = "UserName";
             workflowParameterBinding58.ParameterName = "P_USERNAME";
-            workflowParameterBinding58.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind24)));
+            workflowParameterBinding58.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind24);
             this.databaseActivity22.ParameterBindings.Add(workflowParameterBinding55);
             this.databaseActivity22.ParameterBindings.Add(workflowParameterBinding56);
             this.databaseActivity22.ParameterBindings.Add(workflowParameterBinding57);
@@ -564,11 +564,11 @@ namespace MIBERA {
             activitybind25.Name = "MyWorkflow";
             activitybind25.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding62.ParameterName = "P_ID";
-            workflowParameterBinding62.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind25)));
+            workflowParameterBinding62.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind25);
             activitybind26.Name = "employeeActivity6";
             activitybind26.Path = "UserName";
             workflowParameterBinding63.ParameterName = "P_USERNAME";
-            workflowParameterBinding63.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind26)));
+            workflowParameterBinding63.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind26);
             workflowParameterBinding64.ParameterName = "P_STP_ID";
             workflowParameterBinding64.Value = "8";
             this.databaseActivity50.ParameterBindings.Add(workflowParameterBinding59);
@@ -592,7 +592,7 @@ namespace MIBERA {
             activitybind27.Name = "MyWorkflow";
             activitybind27.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding65.ParameterName = "P_ID";
-            workflowParameterBinding65.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind27)));
+            workflowParameterBinding65.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind27);
             workflowParameterBinding66.ParameterName = "P_IS_APPROVED";
             workflowParameterBinding66.Value = "4";
             workflowParameterBinding67.ParameterName = "P_NOTE";
@@ -600,7 +600,7 @@ namespace MIBERA {
             activitybind28.Name = "employeeActivity7";
             activitybind28.Path = "UserName";
             workflowParameterBinding68.ParameterName = "P_USERNAME";
-            workflowParameterBinding68.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind28)));
+            workflowParameterBinding68.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind28);
             this.databaseActivity21.ParameterBindings.Add(workflowParameterBinding65);
             this.databaseActivity21.ParameterBindings.Add(workflowParameterBinding66);
             this.databaseActivity21.ParameterBindings.Add(workflowParameterBinding67);
@@ -625,11 +625,11 @@ namespace MIBERA {
             activitybind29.Name = "MyWorkflow";
             activitybind29.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding72.ParameterName = "P_ID";
-            workflowParameterBinding72.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind29)));
+            workflowParameterBinding72.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind29);
             activitybind30.Name = "employeeActivity6";
             activitybind30.Path = "UserName";
             workflowParameterBinding73.ParameterName = "P_USERNAME";
-            workflowParameterBinding73.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind30)));
+            workflowParameterBinding73.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind30);
             workflowParameterBinding74.ParameterName = "P_STP_ID";
             workflowParameterBinding74.Value = "8";
             this.databaseActivity43.ParameterBindings.Add(workflowParameterBinding69);
@@ -653,7 +653,7 @@ namespace MIBERA {
             activitybind31.Name = "MyWorkflow";
             activitybind31.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding75.ParameterName = "P_ID";
-            workflowParameterBinding75.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind31)));
+            workflowParameterBinding75.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind31);
             workflowParameterBinding76.ParameterName = "P_IS_APPROVED";
             workflowParameterBinding76.Value = "4";
             workflowParameterBinding77.ParameterName = "P_NOTE";
@@ -661,7 +661,7 @@ namespace MIBERA {
             activitybind32.Name = "employeeActivity5";
             activitybind32.Path = "UserName";
             workflowParameterBinding78.ParameterName = "P_USERNAME";
-            workflowParameterBinding78.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind32)));
+            workflowParameterBinding78.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind32);
             this.databaseActivity10.ParameterBindings.Add(workflowParameterBinding75);
             this.databaseActivity10.ParameterBindings.Add(workflowParameterBinding76);
             this.databaseActivity10.ParameterBindings.Add(workflowParameterBinding77);
@@ -686,11 +686,11 @@ namespace MIBERA {
             activitybind33.Name = "MyWorkflow";
             activitybind33.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding82.ParameterName = "P_ID";
-            workflowParameterBinding82.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind33)));
+            workflowParameterBinding82.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind33);
             activitybind34.Name = "employeeActivity5";
             activitybind34.Path = "UserName";
             workflowParameterBinding83.ParameterName = "P_USERNAME";
-            workflowParameterBinding83.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind34)));
+            workflowParameterBinding83.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind34);
             workflowParameterBinding84.ParameterName = "P_STP_ID";
             workflowParameterBinding84.Value = "8";
             this.databaseActivity49.ParameterBindings.Add(workflowParameterBinding79);
@@ -714,7 +714,7 @@ namespace MIBERA {
             activitybind35.Name = "MyWorkflow";
             activitybind35.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding85.ParameterName = "P_ID";
-            workflowParameterBinding85.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind35)));
+            workflowParameterBinding85.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind35);
             workflowParameterBinding86.ParameterName = "P_IS_APPROVED";
             workflowParameterBinding86.Value = "4";
             workflowParameterBinding87.ParameterName = "P_NOTE";
@@ -722,7 +722,7 @@ namespace MIBERA {
             activitybind36.Name = "employeeActivity5";
             activitybind36.Path = "UserName";
             workflowParameterBinding88.ParameterName = "P_USERNAME";
-            workflowParameterBinding88.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind36)));
+            workflowParameterBinding88.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind36);
             this.databaseActivity8.ParameterBindings.Add(workflowParameterBinding85);
             this.databaseActivity8.ParameterBindings.Add(workflowParameterBinding86);
             this.databaseActivity8.ParameterBindings.Add(workflowParameterBinding87);
@@ -747,11 +747,11 @@ namespace MIBERA {
             activitybind37.Name = "MyWorkflow";
             activitybind37.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding92.ParameterName = "P_ID";
-            workflowParameterBinding92.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind37)));
+            workflowParameterBinding92.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind37);
             activitybind38.Name = "employeeActivity5";
             activitybind38.Path = "UserName";
             workflowParameterBinding93.ParameterName = "P_USERNAME";
-            workflowParameterBinding93.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind38)));
+            workflowParameterBinding93.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind38);
             workflowParameterBinding94.ParameterName = "P_STP_ID";
             workflowParameterBinding94.Value = "8";
             this.databaseActivity42.ParameterBindings.Add(workflowParameterBinding89);
@@ -775,7 +775,7 @@ namespace MIBERA {
             activitybind39.Name = "MyWorkflow";
             activitybind39.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding95.ParameterName = "P_ID";
-            workflowParameterBinding95.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind39)));
+            workflowParameterBinding95.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind39);
             workflowParameterBinding96.ParameterName = "P_IS_APPROVED";
             workflowParameterBinding96.Value = "4";
             workflowParameterBinding97.ParameterName = "P_NOTE";
@@ -783,7 +783,7 @@ namespace MIBERA {
             activitybind40.Name = "employeeActivity5";
             activitybind40.Path = "UserName";
             workflowParameterBinding98.ParameterName = "P_USERNAME";
-            workflowParameterBinding98.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind40)));
+            workflowParameterBinding98.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind40);
             this.databaseActivity20.ParameterBindings.Add(workflowParameterBinding95);
             this.databaseActivity20.ParameterBindings.Add(workflowParameterBinding96);
             this.databaseActivity20.ParameterBindings.Add(workflowParameterBinding97);
@@ -802,7 +802,7 @@ namespace MIBERA {
             activitybind41.Name = "MyWorkflow";
             activitybind41.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding99.ParameterName = "P_ID";
-            workflowParameterBinding99.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind41)));
+            workflowParameterBinding99.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind41);
             workflowParameterBinding100.ParameterName = "P_IS_APPROVED";
             workflowParameterBinding100.Value = "1";
             workflowParameterBinding101.ParameterName = "P_NOTE";
@@ -810,7 +810,7 @@ namespace MIBERA {
             activitybind42.Name = "autoAssignActivity1";
             activitybind42.Path = "EmployeeUserName";
             workflowParameterBinding102.ParameterName = "P_USERNAME";
-            workflowParameterBinding102.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind42)));
+            workflowParameterBinding102.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind42);
             workflowParameterBinding103.ParameterName = "ACTION_CODE";
             workflowParameterBinding103.Value = "3";
             workflowParameterBinding104.ParameterName = "CRG_BRN_ID";
@@ -842,7 +842,7 @@ namespace MIBERA {
             activitybind43.Name = "MyWorkflow";
             activitybind43.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding107.ParameterName = "P_ID";
-            workflowParameterBinding107.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind43)));
+            workflowParameterBinding107.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind43);
             workflowParameterBinding108.ParameterName = "P_IS_APPROVED";
             workflowParameterBinding108.Value = "4";
             workflowParameterBinding109.ParameterName = "P_NOTE";
@@ -850,7 +850,7 @@ namespace MIBERA {
             activitybind44.Name = "autoAssignActivity1";
             activitybind44.Path = "EmployeeUserName";
             workflowParameterBinding110.ParameterName = "P_USERNAME";
-            workflowParameterBinding110.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind44)));
+            workflowParameterBinding110.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind44);
             this.databaseActivity2.ParameterBindings.Add(workflowParameterBinding107);
             this.databaseActivity2.ParameterBindings.Add(workflowParameterBinding108);
             this.databaseActivity2.ParameterBindings.Add(workflowParameterBinding109);
@@ -869,7 +869,7 @@ namespace MIBERA {
             activitybind45.Name = "MyWorkflow";
             activitybind45.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding111.ParameterName = "P_ID";
-            workflowParameterBinding111.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind45)));
+            workflowParameterBinding111.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind45);
             workflowParameterBinding112.ParameterName = "P_IS_APPROVED";
             workflowParameterBinding112.Value = "1";
             workflowParameterBinding113.ParameterName = "P_NOTE";
@@ -877,7 +877,7 @@ namespace MIBERA {
             activitybind46.Name = "autoAssignActivity1";
             activitybind46.Path = "EmployeeUserName";
             workflowParameterBinding114.ParameterName = "P_USERNAME";
-            workflowParameterBinding114.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind46)));
+            workflowParameterBinding114.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind46);
             workflowParameterBinding115.ParameterName = "ACTION_CODE";
             workflowParameterBinding115.Value = "-1";
             workflowParameterBinding116.ParameterName = "CRG_BRN_ID";
@@ -909,7 +909,7 @@ namespace MIBERA {
             activitybind47.Name = "MyWorkflow";
             activitybind47.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding119.ParameterName = "P_ID";
-            workflowParameterBinding119.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind47)));
+            workflowParameterBinding119.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind47);
             workflowParameterBinding120.ParameterName = "P_IS_APPROVED";
             workflowParameterBinding120.Value = "4";
             workflowParameterBinding121.ParameterName = "P_NOTE";

@@ -210,7 +210,7 @@ namespace MIBERA {
             this.autoAssignActivity5.AllowEditOnForm = true;
             this.autoAssignActivity5.ManagerUserName = null;
             this.autoAssignActivity5.Name = "autoAssignActivity5";
-            this.autoAssignActivity5.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind48)));
+            this.autoAssignActivity5.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind48);
             this.ifElseActivity15.Activities.Add(this.ifElseBranchActivity29);
             this.ifElseActivity15.Activities.Add(this.ifElseBranchActivity30);
             this.ifElseActivity15.Name = "ifElseActivity15";
@@ -230,7 +230,7 @@ namespace MIBERA {
             this.autoAssignActivity2.AllowEditOnForm = true;
             this.autoAssignActivity2.ManagerUserName = null;
             this.autoAssignActivity2.Name = "autoAssignActivity2";
-            this.autoAssignActivity2.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind49)));
+            this.autoAssignActivity2.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind49);
             this.ifElseActivity13.Activities.Add(this.ifElseBranchActivity25);
             this.ifElseActivity13.Activities.Add(this.ifElseBranchActivity26);
             this.ifElseActivity13.Name = "ifElseActivity13";
@@ -262,11 +262,11 @@ namespace MIBERA {
             activitybind50.Name = "MyWorkflow";
             activitybind50.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding126.ParameterName = "P_ID";
-            workflowParameterBinding126.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind50)));
+            workflowParameterBinding126.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind50);
             activitybind51.Name = "employeeActivity10";
             activitybind51.Path = "UserName";
             workflowParameterBinding127.ParameterName = "P_USERNAME";
-            workflowParameterBinding127.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind51)));
+            workflowParameterBinding127.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind51);
             workflowParameterBinding128.ParameterName = "P_STP_ID";
             workflowParameterBinding128.Value = "8";
             this.databaseActivity32.ParameterBindings.Add(workflowParameterBinding123);
@@ -290,7 +290,7 @@ namespace MIBERA {
             activitybind52.Name = "MyWorkflow";
             activitybind52.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding129.ParameterName = "P_ID";
-            workflowParameterBinding129.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind52)));
+            workflowParameterBinding129.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind52);
             workflowParameterBinding130.ParameterName = "P_IS_APPROVED";
             workflowParameterBinding130.Value = "2";
             workflowParameterBinding131.ParameterName = "P_NOTE";
@@ -298,7 +298,7 @@ namespace MIBERA {
             activitybind53.Name = "employeeActivity3";
             activitybind53.Path = "UserName";
             workflowParameterBinding132.ParameterName = "P_USERNAME";
-            workflowParameterBinding132.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind53)));
+            workflowParameterBinding132.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind53);
             this.databaseActivity34.ParameterBindings.Add(workflowParameterBinding129);
             this.databaseActivity34.ParameterBindings.Add(workflowParameterBinding130);
             this.databaseActivity34.ParameterBindings.Add(workflowParameterBinding131);
@@ -318,7 +318,7 @@ namespace MIBERA {
             activitybind54.Name = "MyWorkflow";
             activitybind54.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding133.ParameterName = "P_ID";
-            workflowParameterBinding133.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind54)));
+            workflowParameterBinding133.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind54);
             workflowParameterBinding134.ParameterName = "P_IS_APPROVED";
             workflowParameterBinding134.Value = "2";
             workflowParameterBinding135.ParameterName = "P_NOTE";
@@ -326,7 +326,7 @@ namespace MIBERA {
             activitybind55.Name = "employeeActivity10";
             activitybind55.Path = "UserName";
             workflowParameterBinding136.ParameterName = "P_USERNAME";
-            workflowParameterBinding136.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind55)));
+            workflowParameterBinding136.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind55);
             this.databaseActivity17.ParameterBindings.Add(workflowParameterBinding133);
             this.databaseActivity17.ParameterBindings.Add(workflowParameterBinding134);
             this.databaseActivity17.ParameterBindings.Add(workflowParameterBinding135);
@@ -370,11 +370,11 @@ namespace MIBERA {
             activitybind56.Name = "MyWorkflow";
             activitybind56.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding140.ParameterName = "P_ID";
-            workflowParameterBinding140.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind56)));
+            workflowParameterBinding140.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind56);
             activitybind57.Name = "employeeActivity10";
             activitybind57.Path = "UserName";
             workflowParameterBinding141.ParameterName = "P_USERNAME";
-            workflowParameterBinding141.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind57)));
+            workflowParameterBinding141.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind57);
             workflowParameterBinding142.ParameterName = "P_STP_ID";
             workflowParameterBinding142.Value = "8";
             this.databaseActivity31.ParameterBindings.Add(workflowParameterBinding137);
@@ -418,11 +418,11 @@ namespace MIBERA {
             activitybind58.Name = "MyWorkflow";
             activitybind58.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding146.ParameterName = "P_ID";
-            workflowParameterBinding146.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind58)));
+            workflowParameterBinding146.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind58);
             activitybind59.Name = "employeeActivity7";
             activitybind59.Path = "UserName";
             workflowParameterBinding147.ParameterName = "P_USERNAME";
-            workflowParameterBinding147.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind59)));
+            workflowParameterBinding147.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind59);
             workflowParameterBinding148.ParameterName = "P_STP_ID";
             workflowParameterBinding148.Value = "8";
             this.databaseActivity30.ParameterBindings.Add(workflowParameterBinding143);
@@ -466,11 +466,11 @@ namespace MIBERA {
             activitybind60.Name = "MyWorkflow";
             activitybind60.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding152.ParameterName = "P_ID";
-            workflowParameterBinding152.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind60)));
+            workflowParameterBinding152.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind60);
             activitybind61.Name = "employeeActivity6";
             activitybind61.Path = "UserName";
             workflowParameterBinding153.ParameterName = "P_USERNAME";
-            workflowParameterBinding153.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind61)));
+            workflowParameterBinding153.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind61);
             workflowParameterBinding154.ParameterName = "P_STP_ID";
             workflowParameterBinding154.Value = "8";
             this.databaseActivity29.ParameterBindings.Add(workflowParameterBinding149);
@@ -509,7 +509,7 @@ namespace MIBERA {
             activitybind62.Name = "MyWorkflow";
             activitybind62.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding155.ParameterName = "P_ID";
-            workflowParameterBinding155.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind62)));
+            workflowParameterBinding155.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind62);
             workflowParameterBinding156.ParameterName = "P_IS_APPROVED";
             workflowParameterBinding156.Value = "2";
             workflowParameterBinding157.ParameterName = "P_NOTE";
@@ -517,7 +517,7 @@ namespace MIBERA {
             activitybind63.Name = "employeeActivity5";
             activitybind63.Path = "UserName";
             workflowParameterBinding158.ParameterName = "P_USERNAME";
-            workflowParameterBinding158.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind63)));
+            workflowParameterBinding158.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind63);
             this.databaseActivity7.ParameterBindings.Add(workflowParameterBinding155);
             this.databaseActivity7.ParameterBindings.Add(workflowParameterBinding156);
             this.databaseActivity7.ParameterBindings.Add(workflowParameterBinding157);
@@ -542,11 +542,11 @@ namespace MIBERA {
             activitybind64.Name = "MyWorkflow";
             activitybind64.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding162.ParameterName = "P_ID";
-            workflowParameterBinding162.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind64)));
+            workflowParameterBinding162.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind64);
             activitybind65.Name = "employeeActivity5";
             activitybind65.Path = "UserName";
             workflowParameterBinding163.ParameterName = "P_USERNAME";
-            workflowParameterBinding163.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind65)));
+            workflowParameterBinding163.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind65);
             workflowParameterBinding164.ParameterName = "P_STP_ID";
             workflowParameterBinding164.Value = "8";
             this.databaseActivity28.ParameterBindings.Add(workflowParameterBinding159);
@@ -584,7 +584,7 @@ namespace MIBERA {
             activitybind66.Name = "MyWorkflow";
             activitybind66.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding165.ParameterName = "P_ID";
-            workflowParameterBinding165.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind66)));
+            workflowParameterBinding165.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind66);
             workflowParameterBinding166.ParameterName = "P_IS_APPROVED";
             workflowParameterBinding166.Value = "1";
             workflowParameterBinding167.ParameterName = "P_NOTE";
@@ -592,7 +592,7 @@ namespace MIBERA {
             activitybind67.Name = "autoAssignActivity1";
             activitybind67.Path = "EmployeeUserName";
             workflowParameterBinding168.ParameterName = "P_USERNAME";
-            workflowParameterBinding168.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind67)));
+            workflowParameterBinding168.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind67);
             workflowParameterBinding169.ParameterName = "ACTION_CODE";
             workflowParameterBinding169.Value = "1";
             workflowParameterBinding170.ParameterName = "CRG_BRN_ID";
@@ -624,7 +624,7 @@ namespace MIBERA {
             activitybind68.Name = "MyWorkflow";
             activitybind68.Path = "ctrlOrderNumberTBValue";
             workflowParameterBinding173.ParameterName = "P_ID";
-            workflowParameterBinding173.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind68)));
+            workflowParameterBinding173.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind68);
             workflowParameterBinding174.ParameterName = "P_IS_APPROVED";
             workflowParameterBinding174.Value = "1";
             workflowParameterBinding175.ParameterName = "P_NOTE";
@@ -632,7 +632,7 @@ namespace MIBERA {
             activitybind69.Name = "autoAssignActivity1";
             activitybind69.Path = "EmployeeUserName";
             workflowParameterBinding176.ParameterName = "P_USERNAME";
-            workflowParameterBinding176.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind69)));
+            workflowParameterBinding176.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind69);
             this.databaseActivity1.ParameterBindings.Add(workflowParameterBinding173);
             this.databaseActivity1.ParameterBindings.Add(workflowParameterBinding174);
             this.databaseActivity1.ParameterBindings.Add(workflowParameterBinding175);

@@ -1005,7 +1005,7 @@ namespace MIBERA {
             this.autoAssignActivity4.Name = "autoAssignActivity4";
             activitybind1.Name = "MyWorkflow";
             activitybind1.Path = "ctrlProcurementsectionheadtbValue";
-            this.autoAssignActivity4.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind1)));
+            this.autoAssignActivity4.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind1);
             // 
             // ifElseActivity3
             // 
@@ -1758,7 +1758,7 @@ namespace MIBERA {
             this.autoAssignActivity5.Name = "autoAssignActivity5";
             activitybind2.Name = "MyWorkflow";
             activitybind2.Path = "ctrlProcurementsectionheadtbValue";
-            this.autoAssignActivity5.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind2)));
+            this.autoAssignActivity5.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind2);
             // 
             // listenActivity2
             // 
@@ -1787,7 +1787,7 @@ namespace MIBERA {
             this.autoAssignActivity2.Name = "autoAssignActivity2";
             activitybind3.Name = "MyWorkflow";
             activitybind3.Path = "ctrlProcurementsectionheadtbValue";
-            this.autoAssignActivity2.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind3)));
+            this.autoAssignActivity2.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind3);
             // 
             // terminateActivity9
             // 
@@ -2322,7 +2322,7 @@ namespace MIBERA {
             this.autoAssignActivity3.Name = "autoAssignActivity3";
             activitybind5.Name = "MyWorkflow";
             activitybind5.Path = "ctrlProcurementsectionheadtbValue";
-            this.autoAssignActivity3.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind5)));
+            this.autoAssignActivity3.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind5);
             // 
             // listenActivity7
             // 
@@ -2396,7 +2396,7 @@ namespace MIBERA {
             this.autoAssignActivity1.Name = "autoAssignActivity1";
             activitybind4.Name = "MyWorkflow";
             activitybind4.Path = "ctrlProcurementsectionheadtbValue";
-            this.autoAssignActivity1.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind4)));
+            this.autoAssignActivity1.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind4);
             // 
             // ifElseBranchActivity28
             // 

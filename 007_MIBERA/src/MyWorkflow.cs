@@ -973,7 +973,7 @@ namespace MIBERA
             activitybind1.Name = "MyWorkflow";
             activitybind1.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding1.ParameterName = "P_ID";
-            workflowparameterbinding1.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind1)));
+            workflowparameterbinding1.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind1);
             workflowparameterbinding2.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding2.Value = "4";
             workflowparameterbinding3.ParameterName = "P_NOTE";
@@ -981,7 +981,7 @@ namespace MIBERA
             activitybind2.Name = "autoAssignActivity2";
             activitybind2.Path = "EmployeeUserName";
             workflowparameterbinding4.ParameterName = "P_USERNAME";
-            workflowparameterbinding4.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind2)));
+            workflowparameterbinding4.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind2);
             this.databaseActivity4.ParameterBindings.Add(workflowparameterbinding1);
             this.databaseActivity4.ParameterBindings.Add(workflowparameterbinding2);
             this.databaseActivity4.ParameterBindings.Add(workflowparameterbinding3);
@@ -1002,7 +1002,7 @@ namespace MIBERA
             activitybind3.Name = "MyWorkflow";
             activitybind3.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding5.ParameterName = "P_ID";
-            workflowparameterbinding5.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind3)));
+            workflowparameterbinding5.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind3);
             workflowparameterbinding6.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding6.Value = "4";
             workflowparameterbinding7.ParameterName = "P_NOTE";
@@ -1063,11 +1063,11 @@ namespace MIBERA
             activitybind4.Name = "MyWorkflow";
             activitybind4.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding12.ParameterName = "P_ID";
-            workflowparameterbinding12.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind4)));
+            workflowparameterbinding12.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind4);
             activitybind5.Name = "employeeActivity10";
             activitybind5.Path = "UserName";
             workflowparameterbinding13.ParameterName = "P_USERNAME";
-            workflowparameterbinding13.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind5)));
+            workflowparameterbinding13.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind5);
             workflowparameterbinding14.ParameterName = "P_STP_ID";
             workflowparameterbinding14.Value = "8";
             this.databaseActivity31.ParameterBindings.Add(workflowparameterbinding9);
@@ -1092,7 +1092,7 @@ namespace MIBERA
             activitybind6.Name = "MyWorkflow";
             activitybind6.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding15.ParameterName = "P_ID";
-            workflowparameterbinding15.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind6)));
+            workflowparameterbinding15.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind6);
             workflowparameterbinding16.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding16.Value = "2";
             workflowparameterbinding17.ParameterName = "P_NOTE";
@@ -1100,7 +1100,7 @@ namespace MIBERA
             activitybind7.Name = "autoAssignActivity5";
             activitybind7.Path = "EmployeeUserName";
             workflowparameterbinding18.ParameterName = "P_USERNAME";
-            workflowparameterbinding18.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind7)));
+            workflowparameterbinding18.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind7);
             workflowparameterbinding19.ParameterName = "ACTION_CODE";
             workflowparameterbinding19.Value = "1";
             workflowparameterbinding20.ParameterName = "CRG_BRN_ID";
@@ -1143,7 +1143,7 @@ namespace MIBERA
             this.autoAssignActivity4.AllowEditOnForm = true;
             this.autoAssignActivity4.ManagerUserName = null;
             this.autoAssignActivity4.Name = "autoAssignActivity4";
-            this.autoAssignActivity4.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind8)));
+            this.autoAssignActivity4.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind8);
             // 
             // rejectDocumentActivity2
             // 
@@ -1166,7 +1166,7 @@ namespace MIBERA
             activitybind9.Name = "MyWorkflow";
             activitybind9.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding23.ParameterName = "P_ID";
-            workflowparameterbinding23.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind9)));
+            workflowparameterbinding23.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind9);
             workflowparameterbinding24.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding24.Value = "1";
             workflowparameterbinding25.ParameterName = "P_NOTE";
@@ -1174,7 +1174,7 @@ namespace MIBERA
             activitybind10.Name = "autoAssignActivity2";
             activitybind10.Path = "EmployeeUserName";
             workflowparameterbinding26.ParameterName = "P_USERNAME";
-            workflowparameterbinding26.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind10)));
+            workflowparameterbinding26.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind10);
             workflowparameterbinding27.ParameterName = "ACTION_CODE";
             workflowparameterbinding27.Value = "1";
             workflowparameterbinding28.ParameterName = "CRG_BRN_ID";
@@ -1207,7 +1207,7 @@ namespace MIBERA
             activitybind11.Name = "MyWorkflow";
             activitybind11.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding31.ParameterName = "P_ID";
-            workflowparameterbinding31.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind11)));
+            workflowparameterbinding31.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind11);
             workflowparameterbinding32.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding32.Value = "1";
             workflowparameterbinding33.ParameterName = "P_NOTE";
@@ -1215,7 +1215,7 @@ namespace MIBERA
             activitybind12.Name = "employeeActivity2";
             activitybind12.Path = "UserName";
             workflowparameterbinding34.ParameterName = "P_USERNAME";
-            workflowparameterbinding34.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind12)));
+            workflowparameterbinding34.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind12);
             workflowparameterbinding35.ParameterName = "ACTION_CODE";
             workflowparameterbinding35.Value = "1";
             workflowparameterbinding36.ParameterName = "CRG_BRN_ID";
@@ -1278,7 +1278,7 @@ namespace MIBERA
             activitybind13.Name = "MyWorkflow";
             activitybind13.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding39.ParameterName = "P_ID";
-            workflowparameterbinding39.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind13)));
+            workflowparameterbinding39.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind13);
             workflowparameterbinding40.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding40.Value = "1";
             workflowparameterbinding41.ParameterName = "P_NOTE";
@@ -1286,7 +1286,7 @@ namespace MIBERA
             activitybind14.Name = "autoAssignActivity2";
             activitybind14.Path = "EmployeeUserName";
             workflowparameterbinding42.ParameterName = "P_USERNAME";
-            workflowparameterbinding42.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind14)));
+            workflowparameterbinding42.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind14);
             workflowparameterbinding43.ParameterName = "ACTION_CODE";
             workflowparameterbinding43.Value = "1";
             workflowparameterbinding44.ParameterName = "CRG_BRN_ID";
@@ -1319,7 +1319,7 @@ namespace MIBERA
             activitybind15.Name = "MyWorkflow";
             activitybind15.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding47.ParameterName = "P_ID";
-            workflowparameterbinding47.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind15)));
+            workflowparameterbinding47.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind15);
             workflowparameterbinding48.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding48.Value = "2";
             workflowparameterbinding49.ParameterName = "P_NOTE";
@@ -1327,7 +1327,7 @@ namespace MIBERA
             activitybind16.Name = "autoAssignActivity2";
             activitybind16.Path = "EmployeeUserName";
             workflowparameterbinding50.ParameterName = "P_USERNAME";
-            workflowparameterbinding50.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind16)));
+            workflowparameterbinding50.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind16);
             workflowparameterbinding51.ParameterName = "ACTION_CODE";
             workflowparameterbinding51.Value = "1";
             workflowparameterbinding52.ParameterName = "CRG_BRN_ID";
@@ -1374,11 +1374,11 @@ namespace MIBERA
             activitybind17.Name = "MyWorkflow";
             activitybind17.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding58.ParameterName = "P_ID";
-            workflowparameterbinding58.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind17)));
+            workflowparameterbinding58.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind17);
             activitybind18.Name = "employeeActivity1";
             activitybind18.Path = "UserName";
             workflowparameterbinding59.ParameterName = "P_USERNAME";
-            workflowparameterbinding59.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind18)));
+            workflowparameterbinding59.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind18);
             workflowparameterbinding60.ParameterName = "P_STP_ID";
             workflowparameterbinding60.Value = "8";
             this.databaseActivity51.ParameterBindings.Add(workflowparameterbinding55);
@@ -1409,11 +1409,11 @@ namespace MIBERA
             activitybind19.Name = "MyWorkflow";
             activitybind19.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding64.ParameterName = "P_ID";
-            workflowparameterbinding64.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind19)));
+            workflowparameterbinding64.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind19);
             activitybind20.Name = "employeeActivity1";
             activitybind20.Path = "UserName";
             workflowparameterbinding65.ParameterName = "P_USERNAME";
-            workflowparameterbinding65.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind20)));
+            workflowparameterbinding65.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind20);
             workflowparameterbinding66.ParameterName = "P_STP_ID";
             workflowparameterbinding66.Value = "8";
             this.databaseActivity44.ParameterBindings.Add(workflowparameterbinding61);
@@ -1444,11 +1444,11 @@ namespace MIBERA
             activitybind21.Name = "MyWorkflow";
             activitybind21.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding70.ParameterName = "P_ID";
-            workflowparameterbinding70.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind21)));
+            workflowparameterbinding70.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind21);
             activitybind22.Name = "employeeActivity6";
             activitybind22.Path = "UserName";
             workflowparameterbinding71.ParameterName = "P_USERNAME";
-            workflowparameterbinding71.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind22)));
+            workflowparameterbinding71.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind22);
             workflowparameterbinding72.ParameterName = "P_STP_ID";
             workflowparameterbinding72.Value = "8";
             this.databaseActivity50.ParameterBindings.Add(workflowparameterbinding67);
@@ -1479,11 +1479,11 @@ namespace MIBERA
             activitybind23.Name = "MyWorkflow";
             activitybind23.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding76.ParameterName = "P_ID";
-            workflowparameterbinding76.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind23)));
+            workflowparameterbinding76.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind23);
             activitybind24.Name = "employeeActivity6";
             activitybind24.Path = "UserName";
             workflowparameterbinding77.ParameterName = "P_USERNAME";
-            workflowparameterbinding77.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind24)));
+            workflowparameterbinding77.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind24);
             workflowparameterbinding78.ParameterName = "P_STP_ID";
             workflowparameterbinding78.Value = "8";
             this.databaseActivity43.ParameterBindings.Add(workflowparameterbinding73);
@@ -1514,11 +1514,11 @@ namespace MIBERA
             activitybind25.Name = "MyWorkflow";
             activitybind25.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding82.ParameterName = "P_ID";
-            workflowparameterbinding82.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind25)));
+            workflowparameterbinding82.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind25);
             activitybind26.Name = "employeeActivity5";
             activitybind26.Path = "UserName";
             workflowparameterbinding83.ParameterName = "P_USERNAME";
-            workflowparameterbinding83.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind26)));
+            workflowparameterbinding83.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind26);
             workflowparameterbinding84.ParameterName = "P_STP_ID";
             workflowparameterbinding84.Value = "8";
             this.databaseActivity49.ParameterBindings.Add(workflowparameterbinding79);
@@ -1549,11 +1549,11 @@ namespace MIBERA
             activitybind27.Name = "MyWorkflow";
             activitybind27.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding88.ParameterName = "P_ID";
-            workflowparameterbinding88.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind27)));
+            workflowparameterbinding88.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind27);
             activitybind28.Name = "employeeActivity5";
             activitybind28.Path = "UserName";
             workflowparameterbinding89.ParameterName = "P_USERNAME";
-            workflowparameterbinding89.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind28)));
+            workflowparameterbinding89.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind28);
             workflowparameterbinding90.ParameterName = "P_STP_ID";
             workflowparameterbinding90.Value = "8";
             this.databaseActivity42.ParameterBindings.Add(workflowparameterbinding85);
@@ -1578,7 +1578,7 @@ namespace MIBERA
             activitybind29.Name = "MyWorkflow";
             activitybind29.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding91.ParameterName = "P_ID";
-            workflowparameterbinding91.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind29)));
+            workflowparameterbinding91.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind29);
             workflowparameterbinding92.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding92.Value = "1";
             workflowparameterbinding93.ParameterName = "P_NOTE";
@@ -1586,7 +1586,7 @@ namespace MIBERA
             activitybind30.Name = "autoAssignActivity1";
             activitybind30.Path = "EmployeeUserName";
             workflowparameterbinding94.ParameterName = "P_USERNAME";
-            workflowparameterbinding94.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind30)));
+            workflowparameterbinding94.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind30);
             workflowparameterbinding95.ParameterName = "ACTION_CODE";
             workflowparameterbinding95.Value = "3";
             workflowparameterbinding96.ParameterName = "CRG_BRN_ID";
@@ -1619,7 +1619,7 @@ namespace MIBERA
             activitybind31.Name = "MyWorkflow";
             activitybind31.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding99.ParameterName = "P_ID";
-            workflowparameterbinding99.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind31)));
+            workflowparameterbinding99.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind31);
             workflowparameterbinding100.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding100.Value = "1";
             workflowparameterbinding101.ParameterName = "P_NOTE";
@@ -1627,7 +1627,7 @@ namespace MIBERA
             activitybind32.Name = "autoAssignActivity1";
             activitybind32.Path = "EmployeeUserName";
             workflowparameterbinding102.ParameterName = "P_USERNAME";
-            workflowparameterbinding102.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind32)));
+            workflowparameterbinding102.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind32);
             workflowparameterbinding103.ParameterName = "ACTION_CODE";
             workflowparameterbinding103.Value = "-1";
             workflowparameterbinding104.ParameterName = "CRG_BRN_ID";
@@ -1772,7 +1772,7 @@ namespace MIBERA
             this.autoAssignActivity5.AllowEditOnForm = true;
             this.autoAssignActivity5.ManagerUserName = null;
             this.autoAssignActivity5.Name = "autoAssignActivity5";
-            this.autoAssignActivity5.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind33)));
+            this.autoAssignActivity5.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind33);
             // 
             // listenActivity2
             // 
@@ -1801,7 +1801,7 @@ namespace MIBERA
             this.autoAssignActivity2.AllowEditOnForm = true;
             this.autoAssignActivity2.ManagerUserName = null;
             this.autoAssignActivity2.Name = "autoAssignActivity2";
-            this.autoAssignActivity2.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind34)));
+            this.autoAssignActivity2.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind34);
             // 
             // terminateActivity7
             // 
@@ -1838,11 +1838,11 @@ namespace MIBERA
             activitybind35.Name = "MyWorkflow";
             activitybind35.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding110.ParameterName = "P_ID";
-            workflowparameterbinding110.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind35)));
+            workflowparameterbinding110.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind35);
             activitybind36.Name = "employeeActivity10";
             activitybind36.Path = "UserName";
             workflowparameterbinding111.ParameterName = "P_USERNAME";
-            workflowparameterbinding111.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind36)));
+            workflowparameterbinding111.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind36);
             workflowparameterbinding112.ParameterName = "P_STP_ID";
             workflowparameterbinding112.Value = "8";
             this.databaseActivity23.ParameterBindings.Add(workflowparameterbinding107);
@@ -1867,7 +1867,7 @@ namespace MIBERA
             activitybind37.Name = "MyWorkflow";
             activitybind37.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding113.ParameterName = "P_ID";
-            workflowparameterbinding113.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind37)));
+            workflowparameterbinding113.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind37);
             workflowparameterbinding114.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding114.Value = "1";
             workflowparameterbinding115.ParameterName = "P_NOTE";
@@ -1875,7 +1875,7 @@ namespace MIBERA
             activitybind38.Name = "employeeActivity3";
             activitybind38.Path = "UserName";
             workflowparameterbinding116.ParameterName = "P_USERNAME";
-            workflowparameterbinding116.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind38)));
+            workflowparameterbinding116.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind38);
             workflowparameterbinding117.ParameterName = "ACTION_CODE";
             workflowparameterbinding117.Value = "1";
             workflowparameterbinding118.ParameterName = "CRG_BRN_ID";
@@ -1944,11 +1944,11 @@ namespace MIBERA
             activitybind39.Name = "MyWorkflow";
             activitybind39.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding124.ParameterName = "P_ID";
-            workflowparameterbinding124.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind39)));
+            workflowparameterbinding124.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind39);
             activitybind40.Name = "employeeActivity1";
             activitybind40.Path = "UserName";
             workflowparameterbinding125.ParameterName = "P_USERNAME";
-            workflowparameterbinding125.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind40)));
+            workflowparameterbinding125.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind40);
             workflowparameterbinding126.ParameterName = "P_STP_ID";
             workflowparameterbinding126.Value = "8";
             this.databaseActivity30.ParameterBindings.Add(workflowparameterbinding121);
@@ -2009,11 +2009,11 @@ namespace MIBERA
             activitybind41.Name = "MyWorkflow";
             activitybind41.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding130.ParameterName = "P_ID";
-            workflowparameterbinding130.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind41)));
+            workflowparameterbinding130.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind41);
             activitybind42.Name = "employeeActivity6";
             activitybind42.Path = "UserName";
             workflowparameterbinding131.ParameterName = "P_USERNAME";
-            workflowparameterbinding131.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind42)));
+            workflowparameterbinding131.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind42);
             workflowparameterbinding132.ParameterName = "P_STP_ID";
             workflowparameterbinding132.Value = "8";
             this.databaseActivity29.ParameterBindings.Add(workflowparameterbinding127);
@@ -2074,11 +2074,11 @@ namespace MIBERA
             activitybind43.Name = "MyWorkflow";
             activitybind43.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding136.ParameterName = "P_ID";
-            workflowparameterbinding136.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind43)));
+            workflowparameterbinding136.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind43);
             activitybind44.Name = "employeeActivity5";
             activitybind44.Path = "UserName";
             workflowparameterbinding137.ParameterName = "P_USERNAME";
-            workflowparameterbinding137.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind44)));
+            workflowparameterbinding137.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind44);
             workflowparameterbinding138.ParameterName = "P_STP_ID";
             workflowparameterbinding138.Value = "8";
             this.databaseActivity28.ParameterBindings.Add(workflowparameterbinding133);
@@ -2133,7 +2133,7 @@ namespace MIBERA
             activitybind45.Name = "MyWorkflow";
             activitybind45.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding139.ParameterName = "P_ID";
-            workflowparameterbinding139.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind45)));
+            workflowparameterbinding139.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind45);
             workflowparameterbinding140.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding140.Value = "1";
             workflowparameterbinding141.ParameterName = "P_NOTE";
@@ -2141,7 +2141,7 @@ namespace MIBERA
             activitybind46.Name = "autoAssignActivity1";
             activitybind46.Path = "EmployeeUserName";
             workflowparameterbinding142.ParameterName = "P_USERNAME";
-            workflowparameterbinding142.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind46)));
+            workflowparameterbinding142.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind46);
             workflowparameterbinding143.ParameterName = "ACTION_CODE";
             workflowparameterbinding143.Value = "1";
             workflowparameterbinding144.ParameterName = "CRG_BRN_ID";
@@ -2313,7 +2313,7 @@ namespace MIBERA
             activitybind47.Path = "ctrlProcurementsectionheadtbValue";
             this.autoAssignActivity3.ManagerUserName = null;
             this.autoAssignActivity3.Name = "autoAssignActivity3";
-            this.autoAssignActivity3.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind47)));
+            this.autoAssignActivity3.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind47);
             // 
             // listenActivity7
             // 
@@ -2381,7 +2381,7 @@ namespace MIBERA
             this.autoAssignActivity1.AllowEditOnForm = true;
             this.autoAssignActivity1.ManagerUserName = null;
             this.autoAssignActivity1.Name = "autoAssignActivity1";
-            this.autoAssignActivity1.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind48)));
+            this.autoAssignActivity1.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind48);
             // 
             // initiatorActivity16
             // 
@@ -2418,11 +2418,11 @@ namespace MIBERA
             activitybind49.Name = "MyWorkflow";
             activitybind49.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding150.ParameterName = "P_ID";
-            workflowparameterbinding150.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind49)));
+            workflowparameterbinding150.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind49);
             activitybind50.Name = "autoAssignActivity7";
             activitybind50.Path = "EmployeeUserName";
             workflowparameterbinding151.ParameterName = "P_USERNAME";
-            workflowparameterbinding151.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind50)));
+            workflowparameterbinding151.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind50);
             workflowparameterbinding152.ParameterName = "P_STP_ID";
             workflowparameterbinding152.Value = "8";
             this.databaseActivity54.ParameterBindings.Add(workflowparameterbinding147);
@@ -2447,7 +2447,7 @@ namespace MIBERA
             activitybind51.Name = "MyWorkflow";
             activitybind51.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding153.ParameterName = "P_ID";
-            workflowparameterbinding153.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind51)));
+            workflowparameterbinding153.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind51);
             workflowparameterbinding154.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding154.Value = "1";
             workflowparameterbinding155.ParameterName = "P_NOTE";
@@ -2455,7 +2455,7 @@ namespace MIBERA
             activitybind52.Name = "autoAssignActivity7";
             activitybind52.Path = "EmployeeUserName";
             workflowparameterbinding156.ParameterName = "P_USERNAME";
-            workflowparameterbinding156.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind52)));
+            workflowparameterbinding156.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind52);
             workflowparameterbinding157.ParameterName = "ACTION_CODE";
             workflowparameterbinding157.Value = "1";
             workflowparameterbinding158.ParameterName = "CRG_BRN_ID";
@@ -2518,11 +2518,11 @@ namespace MIBERA
             activitybind53.Name = "MyWorkflow";
             activitybind53.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding164.ParameterName = "P_ID";
-            workflowparameterbinding164.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind53)));
+            workflowparameterbinding164.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind53);
             activitybind54.Name = "employeeActivity10";
             activitybind54.Path = "UserName";
             workflowparameterbinding165.ParameterName = "P_USERNAME";
-            workflowparameterbinding165.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind54)));
+            workflowparameterbinding165.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind54);
             workflowparameterbinding166.ParameterName = "P_STP_ID";
             workflowparameterbinding166.Value = "8";
             this.databaseActivity53.ParameterBindings.Add(workflowparameterbinding161);
@@ -2547,7 +2547,7 @@ namespace MIBERA
             activitybind55.Name = "MyWorkflow";
             activitybind55.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding167.ParameterName = "P_ID";
-            workflowparameterbinding167.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind55)));
+            workflowparameterbinding167.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind55);
             workflowparameterbinding168.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding168.Value = "1";
             workflowparameterbinding169.ParameterName = "P_NOTE";
@@ -2555,7 +2555,7 @@ namespace MIBERA
             activitybind56.Name = "autoAssignActivity6";
             activitybind56.Path = "EmployeeUserName";
             workflowparameterbinding170.ParameterName = "P_USERNAME";
-            workflowparameterbinding170.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind56)));
+            workflowparameterbinding170.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind56);
             workflowparameterbinding171.ParameterName = "ACTION_CODE";
             workflowparameterbinding171.Value = "1";
             workflowparameterbinding172.ParameterName = "CRG_BRN_ID";
@@ -2674,7 +2674,7 @@ namespace MIBERA
             this.autoAssignActivity7.AllowEditOnForm = true;
             this.autoAssignActivity7.ManagerUserName = null;
             this.autoAssignActivity7.Name = "autoAssignActivity7";
-            this.autoAssignActivity7.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind57)));
+            this.autoAssignActivity7.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind57);
             // 
             // listenActivity13
             // 
@@ -2689,7 +2689,7 @@ namespace MIBERA
             this.autoAssignActivity6.AllowEditOnForm = true;
             this.autoAssignActivity6.ManagerUserName = null;
             this.autoAssignActivity6.Name = "autoAssignActivity6";
-            this.autoAssignActivity6.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind58)));
+            this.autoAssignActivity6.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind58);
             // 
             // ifElseBranchActivity33
             // 
@@ -2739,11 +2739,11 @@ namespace MIBERA
             activitybind59.Name = "MyWorkflow";
             activitybind59.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding178.ParameterName = "P_ID";
-            workflowparameterbinding178.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind59)));
+            workflowparameterbinding178.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind59);
             activitybind60.Name = "MyWorkflow";
             activitybind60.Path = "Initiator";
             workflowparameterbinding179.ParameterName = "P_USERNAME";
-            workflowparameterbinding179.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind60)));
+            workflowparameterbinding179.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind60);
             workflowparameterbinding180.ParameterName = "P_STP_ID";
             workflowparameterbinding180.Value = "-1";
             this.databaseActivity26.ParameterBindings.Add(workflowparameterbinding175);
@@ -2770,11 +2770,11 @@ namespace MIBERA
             activitybind61.Name = "MyWorkflow";
             activitybind61.Path = "Document.WorkflowId";
             workflowparameterbinding182.ParameterName = "WFL_ID";
-            workflowparameterbinding182.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind61)));
+            workflowparameterbinding182.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind61);
             activitybind62.Name = "MyWorkflow";
             activitybind62.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding183.ParameterName = "PO_ID";
-            workflowparameterbinding183.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind62)));
+            workflowparameterbinding183.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind62);
             this.databaseActivity55.ParameterBindings.Add(workflowparameterbinding181);
             this.databaseActivity55.ParameterBindings.Add(workflowparameterbinding182);
             this.databaseActivity55.ParameterBindings.Add(workflowparameterbinding183);

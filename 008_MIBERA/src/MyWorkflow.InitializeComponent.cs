@@ -532,9 +532,9 @@ namespace MIBERA {
             // 
             this.rejectDocumentActivity11.ActionTitle = "Reject";
             this.rejectDocumentActivity11.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity11)).EventName = "RaiseRejectDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity11)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.rejectDocumentActivity11)).Name = "rejectDocumentActivity11";
+            this.rejectDocumentActivity11.EventName = "RaiseRejectDocumentWorkflowEvent";
+            this.rejectDocumentActivity11.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.rejectDocumentActivity11.Name = "rejectDocumentActivity11";
             // 
             // databaseActivity37
             // 
@@ -545,11 +545,11 @@ namespace MIBERA {
             this.databaseActivity37.ConnectionString = connectionstring5;
             this.databaseActivity37.DataSet = null;
             this.databaseActivity37.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity37)).Name = "databaseActivity37";
+            this.databaseActivity37.Name = "databaseActivity37";
             activitybind8.Name = "MyWorkflow";
             activitybind8.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding6.ParameterName = "P_ID";
-            workflowparameterbinding6.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind8)));
+            workflowparameterbinding6.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind8);
             workflowparameterbinding7.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding7.Value = "1";
             workflowparameterbinding8.ParameterName = "P_NOTE";
@@ -557,7 +557,7 @@ namespace MIBERA {
             activitybind9.Name = "autoAssignActivity2";
             activitybind9.Path = "EmployeeUserName";
             workflowparameterbinding9.ParameterName = "P_USERNAME";
-            workflowparameterbinding9.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind9)));
+            workflowparameterbinding9.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind9);
             workflowparameterbinding10.ParameterName = "ACTION_CODE";
             workflowparameterbinding10.Value = "1";
             workflowparameterbinding11.ParameterName = "CRG_BRN_ID";
@@ -585,13 +585,13 @@ namespace MIBERA {
             connectionstring6.Name = "";
             this.databaseActivity34.ConnectionString = connectionstring6;
             this.databaseActivity34.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity34)).Enabled = false;
+            this.databaseActivity34.Enabled = false;
             this.databaseActivity34.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity34)).Name = "databaseActivity34";
+            this.databaseActivity34.Name = "databaseActivity34";
             activitybind10.Name = "MyWorkflow";
             activitybind10.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding14.ParameterName = "P_ID";
-            workflowparameterbinding14.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind10)));
+            workflowparameterbinding14.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind10);
             workflowparameterbinding15.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding15.Value = "2";
             workflowparameterbinding16.ParameterName = "P_NOTE";
@@ -599,7 +599,7 @@ namespace MIBERA {
             activitybind11.Name = "employeeActivity3";
             activitybind11.Path = "UserName";
             workflowparameterbinding17.ParameterName = "P_USERNAME";
-            workflowparameterbinding17.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind11)));
+            workflowparameterbinding17.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind11);
             this.databaseActivity34.ParameterBindings.Add(workflowparameterbinding14);
             this.databaseActivity34.ParameterBindings.Add(workflowparameterbinding15);
             this.databaseActivity34.ParameterBindings.Add(workflowparameterbinding16);
@@ -611,9 +611,9 @@ namespace MIBERA {
             // 
             this.approveDocumentActivity11.ActionTitle = "Approve";
             this.approveDocumentActivity11.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity11)).EventName = "RaiseApproveDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity11)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.approveDocumentActivity11)).Name = "approveDocumentActivity11";
+            this.approveDocumentActivity11.EventName = "RaiseApproveDocumentWorkflowEvent";
+            this.approveDocumentActivity11.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.approveDocumentActivity11.Name = "approveDocumentActivity11";
             // 
             // databaseActivity13
             // 
@@ -623,13 +623,13 @@ namespace MIBERA {
             connectionstring7.Name = "";
             this.databaseActivity13.ConnectionString = connectionstring7;
             this.databaseActivity13.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity13)).Enabled = false;
+            this.databaseActivity13.Enabled = false;
             this.databaseActivity13.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity13)).Name = "databaseActivity13";
+            this.databaseActivity13.Name = "databaseActivity13";
             activitybind12.Name = "MyWorkflow";
             activitybind12.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding18.ParameterName = "P_ID";
-            workflowparameterbinding18.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind12)));
+            workflowparameterbinding18.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind12);
             workflowparameterbinding19.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding19.Value = "4";
             workflowparameterbinding20.ParameterName = "P_NOTE";
@@ -637,7 +637,7 @@ namespace MIBERA {
             activitybind13.Name = "autoAssignActivity2";
             activitybind13.Path = "EmployeeUserName";
             workflowparameterbinding21.ParameterName = "P_USERNAME";
-            workflowparameterbinding21.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind13)));
+            workflowparameterbinding21.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind13);
             this.databaseActivity13.ParameterBindings.Add(workflowparameterbinding18);
             this.databaseActivity13.ParameterBindings.Add(workflowparameterbinding19);
             this.databaseActivity13.ParameterBindings.Add(workflowparameterbinding20);
@@ -653,13 +653,13 @@ namespace MIBERA {
             connectionstring8.Name = "";
             this.databaseActivity11.ConnectionString = connectionstring8;
             this.databaseActivity11.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity11)).Enabled = false;
+            this.databaseActivity11.Enabled = false;
             this.databaseActivity11.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity11)).Name = "databaseActivity11";
+            this.databaseActivity11.Name = "databaseActivity11";
             activitybind14.Name = "MyWorkflow";
             activitybind14.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding22.ParameterName = "P_ID";
-            workflowparameterbinding22.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind14)));
+            workflowparameterbinding22.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind14);
             workflowparameterbinding23.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding23.Value = "4";
             workflowparameterbinding24.ParameterName = "P_NOTE";
@@ -681,13 +681,13 @@ namespace MIBERA {
             connectionstring9.Name = "";
             this.databaseActivity6.ConnectionString = connectionstring9;
             this.databaseActivity6.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity6)).Enabled = false;
+            this.databaseActivity6.Enabled = false;
             this.databaseActivity6.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity6)).Name = "databaseActivity6";
+            this.databaseActivity6.Name = "databaseActivity6";
             activitybind15.Name = "MyWorkflow";
             activitybind15.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding26.ParameterName = "P_ID";
-            workflowparameterbinding26.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind15)));
+            workflowparameterbinding26.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind15);
             workflowparameterbinding27.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding27.Value = "4";
             workflowparameterbinding28.ParameterName = "P_NOTE";
@@ -695,7 +695,7 @@ namespace MIBERA {
             activitybind16.Name = "employeeActivity2";
             activitybind16.Path = "UserName";
             workflowparameterbinding29.ParameterName = "P_USERNAME";
-            workflowparameterbinding29.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind16)));
+            workflowparameterbinding29.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind16);
             this.databaseActivity6.ParameterBindings.Add(workflowparameterbinding26);
             this.databaseActivity6.ParameterBindings.Add(workflowparameterbinding27);
             this.databaseActivity6.ParameterBindings.Add(workflowparameterbinding28);
@@ -711,13 +711,13 @@ namespace MIBERA {
             connectionstring10.Name = "";
             this.databaseActivity15.ConnectionString = connectionstring10;
             this.databaseActivity15.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity15)).Enabled = false;
+            this.databaseActivity15.Enabled = false;
             this.databaseActivity15.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity15)).Name = "databaseActivity15";
+            this.databaseActivity15.Name = "databaseActivity15";
             activitybind17.Name = "MyWorkflow";
             activitybind17.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding30.ParameterName = "P_ID";
-            workflowparameterbinding30.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind17)));
+            workflowparameterbinding30.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind17);
             workflowparameterbinding31.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding31.Value = "4";
             workflowparameterbinding32.ParameterName = "P_NOTE";
@@ -725,7 +725,7 @@ namespace MIBERA {
             activitybind18.Name = "employeeActivity2";
             activitybind18.Path = "UserName";
             workflowparameterbinding33.ParameterName = "P_USERNAME";
-            workflowparameterbinding33.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind18)));
+            workflowparameterbinding33.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind18);
             this.databaseActivity15.ParameterBindings.Add(workflowparameterbinding30);
             this.databaseActivity15.ParameterBindings.Add(workflowparameterbinding31);
             this.databaseActivity15.ParameterBindings.Add(workflowparameterbinding32);
@@ -742,11 +742,11 @@ namespace MIBERA {
             this.databaseActivity4.ConnectionString = connectionstring11;
             this.databaseActivity4.DataSet = null;
             this.databaseActivity4.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity4)).Name = "databaseActivity4";
+            this.databaseActivity4.Name = "databaseActivity4";
             activitybind19.Name = "MyWorkflow";
             activitybind19.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding34.ParameterName = "P_ID";
-            workflowparameterbinding34.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind19)));
+            workflowparameterbinding34.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind19);
             workflowparameterbinding35.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding35.Value = "4";
             workflowparameterbinding36.ParameterName = "P_NOTE";
@@ -754,7 +754,7 @@ namespace MIBERA {
             activitybind20.Name = "autoAssignActivity2";
             activitybind20.Path = "EmployeeUserName";
             workflowparameterbinding37.ParameterName = "P_USERNAME";
-            workflowparameterbinding37.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind20)));
+            workflowparameterbinding37.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind20);
             this.databaseActivity4.ParameterBindings.Add(workflowparameterbinding34);
             this.databaseActivity4.ParameterBindings.Add(workflowparameterbinding35);
             this.databaseActivity4.ParameterBindings.Add(workflowparameterbinding36);
@@ -771,11 +771,11 @@ namespace MIBERA {
             this.databaseActivity16.ConnectionString = connectionstring12;
             this.databaseActivity16.DataSet = null;
             this.databaseActivity16.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity16)).Name = "databaseActivity16";
+            this.databaseActivity16.Name = "databaseActivity16";
             activitybind21.Name = "MyWorkflow";
             activitybind21.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding38.ParameterName = "P_ID";
-            workflowparameterbinding38.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind21)));
+            workflowparameterbinding38.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind21);
             workflowparameterbinding39.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding39.Value = "4";
             workflowparameterbinding40.ParameterName = "P_NOTE";
@@ -847,7 +847,7 @@ namespace MIBERA {
             // employeeActivity3
             // 
             this.employeeActivity3.EmployeeName = "John Carter";
-            ((System.Workflow.ComponentModel.Activity)(this.employeeActivity3)).Name = "employeeActivity3";
+            this.employeeActivity3.Name = "employeeActivity3";
             this.employeeActivity3.UserEmail = "j.carter@company.example";
             this.employeeActivity3.UserName = "JCARTER";
             // 
@@ -857,7 +857,7 @@ namespace MIBERA {
             // 
             // initiatorActivity9
             // 
-            ((System.Workflow.ComponentModel.Activity)(this.initiatorActivity9)).Name = "initiatorActivity9";
+            this.initiatorActivity9.Name = "initiatorActivity9";
             // 
             // ifElseActivity11
             // 
@@ -869,9 +869,9 @@ namespace MIBERA {
             // 
             this.rejectDocumentActivity8.ActionTitle = "Reject";
             this.rejectDocumentActivity8.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity8)).EventName = "RaiseRejectDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity8)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.rejectDocumentActivity8)).Name = "rejectDocumentActivity8";
+            this.rejectDocumentActivity8.EventName = "RaiseRejectDocumentWorkflowEvent";
+            this.rejectDocumentActivity8.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.rejectDocumentActivity8.Name = "rejectDocumentActivity8";
             // 
             // databaseActivity33
             // 
@@ -882,11 +882,11 @@ namespace MIBERA {
             this.databaseActivity33.ConnectionString = connectionstring13;
             this.databaseActivity33.DataSet = null;
             this.databaseActivity33.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity33)).Name = "databaseActivity33";
+            this.databaseActivity33.Name = "databaseActivity33";
             activitybind22.Name = "MyWorkflow";
             activitybind22.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding42.ParameterName = "P_ID";
-            workflowparameterbinding42.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind22)));
+            workflowparameterbinding42.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind22);
             workflowparameterbinding43.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding43.Value = "1";
             workflowparameterbinding44.ParameterName = "P_NOTE";
@@ -894,7 +894,7 @@ namespace MIBERA {
             activitybind23.Name = "autoAssignActivity2";
             activitybind23.Path = "EmployeeUserName";
             workflowparameterbinding45.ParameterName = "P_USERNAME";
-            workflowparameterbinding45.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind23)));
+            workflowparameterbinding45.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind23);
             workflowparameterbinding46.ParameterName = "ACTION_CODE";
             workflowparameterbinding46.Value = "1";
             workflowparameterbinding47.ParameterName = "CRG_BRN_ID";
@@ -922,13 +922,13 @@ namespace MIBERA {
             connectionstring14.Name = "";
             this.databaseActivity9.ConnectionString = connectionstring14;
             this.databaseActivity9.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity9)).Enabled = false;
+            this.databaseActivity9.Enabled = false;
             this.databaseActivity9.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity9)).Name = "databaseActivity9";
+            this.databaseActivity9.Name = "databaseActivity9";
             activitybind24.Name = "MyWorkflow";
             activitybind24.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding50.ParameterName = "P_ID";
-            workflowparameterbinding50.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind24)));
+            workflowparameterbinding50.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind24);
             workflowparameterbinding51.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding51.Value = "2";
             workflowparameterbinding52.ParameterName = "P_NOTE";
@@ -936,7 +936,7 @@ namespace MIBERA {
             activitybind25.Name = "autoAssignActivity2";
             activitybind25.Path = "EmployeeUserName";
             workflowparameterbinding53.ParameterName = "P_USERNAME";
-            workflowparameterbinding53.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind25)));
+            workflowparameterbinding53.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind25);
             this.databaseActivity9.ParameterBindings.Add(workflowparameterbinding50);
             this.databaseActivity9.ParameterBindings.Add(workflowparameterbinding51);
             this.databaseActivity9.ParameterBindings.Add(workflowparameterbinding52);
@@ -948,9 +948,9 @@ namespace MIBERA {
             // 
             this.approveDocumentActivity8.ActionTitle = "Approve";
             this.approveDocumentActivity8.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity8)).EventName = "RaiseApproveDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity8)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.approveDocumentActivity8)).Name = "approveDocumentActivity8";
+            this.approveDocumentActivity8.EventName = "RaiseApproveDocumentWorkflowEvent";
+            this.approveDocumentActivity8.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.approveDocumentActivity8.Name = "approveDocumentActivity8";
             // 
             // terminateActivity2
             // 
@@ -958,7 +958,7 @@ namespace MIBERA {
             // 
             // initiatorActivity4
             // 
-            ((System.Workflow.ComponentModel.Activity)(this.initiatorActivity4)).Name = "initiatorActivity4";
+            this.initiatorActivity4.Name = "initiatorActivity4";
             activitybind26.Name = "MyWorkflow";
             activitybind26.Path = "ctrlProcurementsectionheadtbValue";
             // 
@@ -966,8 +966,8 @@ namespace MIBERA {
             // 
             this.autoAssignActivity4.AllowEditOnForm = true;
             this.autoAssignActivity4.ManagerUserName = null;
-            ((System.Workflow.ComponentModel.Activity)(this.autoAssignActivity4)).Name = "autoAssignActivity4";
-            ((System.Workflow.ComponentModel.DependencyObject)(this.autoAssignActivity4)).SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind26)));
+            this.autoAssignActivity4.Name = "autoAssignActivity4";
+            this.autoAssignActivity4.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind26);
             // 
             // ifElseActivity3
             // 
@@ -979,9 +979,9 @@ namespace MIBERA {
             // 
             this.rejectDocumentActivity2.ActionTitle = "Reject";
             this.rejectDocumentActivity2.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity2)).EventName = "RaiseRejectDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity2)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.rejectDocumentActivity2)).Name = "rejectDocumentActivity2";
+            this.rejectDocumentActivity2.EventName = "RaiseRejectDocumentWorkflowEvent";
+            this.rejectDocumentActivity2.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.rejectDocumentActivity2.Name = "rejectDocumentActivity2";
             // 
             // databaseActivity36
             // 
@@ -992,11 +992,11 @@ namespace MIBERA {
             this.databaseActivity36.ConnectionString = connectionstring15;
             this.databaseActivity36.DataSet = null;
             this.databaseActivity36.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity36)).Name = "databaseActivity36";
+            this.databaseActivity36.Name = "databaseActivity36";
             activitybind27.Name = "MyWorkflow";
             activitybind27.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding54.ParameterName = "P_ID";
-            workflowparameterbinding54.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind27)));
+            workflowparameterbinding54.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind27);
             workflowparameterbinding55.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding55.Value = "1";
             workflowparameterbinding56.ParameterName = "P_NOTE";
@@ -1004,7 +1004,7 @@ namespace MIBERA {
             activitybind28.Name = "autoAssignActivity2";
             activitybind28.Path = "EmployeeUserName";
             workflowparameterbinding57.ParameterName = "P_USERNAME";
-            workflowparameterbinding57.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind28)));
+            workflowparameterbinding57.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind28);
             workflowparameterbinding58.ParameterName = "ACTION_CODE";
             workflowparameterbinding58.Value = "1";
             workflowparameterbinding59.ParameterName = "CRG_BRN_ID";
@@ -1032,13 +1032,13 @@ namespace MIBERA {
             connectionstring16.Name = "";
             this.databaseActivity5.ConnectionString = connectionstring16;
             this.databaseActivity5.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity5)).Enabled = false;
+            this.databaseActivity5.Enabled = false;
             this.databaseActivity5.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity5)).Name = "databaseActivity5";
+            this.databaseActivity5.Name = "databaseActivity5";
             activitybind29.Name = "MyWorkflow";
             activitybind29.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding62.ParameterName = "P_ID";
-            workflowparameterbinding62.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind29)));
+            workflowparameterbinding62.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind29);
             workflowparameterbinding63.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding63.Value = "2";
             workflowparameterbinding64.ParameterName = "P_NOTE";
@@ -1046,7 +1046,7 @@ namespace MIBERA {
             activitybind30.Name = "employeeActivity2";
             activitybind30.Path = "UserName";
             workflowparameterbinding65.ParameterName = "P_USERNAME";
-            workflowparameterbinding65.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind30)));
+            workflowparameterbinding65.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind30);
             this.databaseActivity5.ParameterBindings.Add(workflowparameterbinding62);
             this.databaseActivity5.ParameterBindings.Add(workflowparameterbinding63);
             this.databaseActivity5.ParameterBindings.Add(workflowparameterbinding64);
@@ -1058,9 +1058,9 @@ namespace MIBERA {
             // 
             this.approveDocumentActivity2.ActionTitle = "Approve";
             this.approveDocumentActivity2.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity2)).EventName = "RaiseApproveDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity2)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.approveDocumentActivity2)).Name = "approveDocumentActivity2";
+            this.approveDocumentActivity2.EventName = "RaiseApproveDocumentWorkflowEvent";
+            this.approveDocumentActivity2.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.approveDocumentActivity2.Name = "approveDocumentActivity2";
             // 
             // terminateActivity1
             // 
@@ -1068,7 +1068,7 @@ namespace MIBERA {
             // 
             // initiatorActivity6
             // 
-            ((System.Workflow.ComponentModel.Activity)(this.initiatorActivity6)).Name = "initiatorActivity6";
+            this.initiatorActivity6.Name = "initiatorActivity6";
             // 
             // ifElseActivity2
             // 
@@ -1080,9 +1080,9 @@ namespace MIBERA {
             // 
             this.rejectDocumentActivity1.ActionTitle = "Reject";
             this.rejectDocumentActivity1.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity1)).EventName = "RaiseRejectDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity1)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.rejectDocumentActivity1)).Name = "rejectDocumentActivity1";
+            this.rejectDocumentActivity1.EventName = "RaiseRejectDocumentWorkflowEvent";
+            this.rejectDocumentActivity1.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.rejectDocumentActivity1.Name = "rejectDocumentActivity1";
             // 
             // databaseActivity35
             // 
@@ -1093,11 +1093,11 @@ namespace MIBERA {
             this.databaseActivity35.ConnectionString = connectionstring17;
             this.databaseActivity35.DataSet = null;
             this.databaseActivity35.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity35)).Name = "databaseActivity35";
+            this.databaseActivity35.Name = "databaseActivity35";
             activitybind31.Name = "MyWorkflow";
             activitybind31.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding66.ParameterName = "P_ID";
-            workflowparameterbinding66.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind31)));
+            workflowparameterbinding66.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind31);
             workflowparameterbinding67.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding67.Value = "1";
             workflowparameterbinding68.ParameterName = "P_NOTE";
@@ -1105,7 +1105,7 @@ namespace MIBERA {
             activitybind32.Name = "autoAssignActivity2";
             activitybind32.Path = "EmployeeUserName";
             workflowparameterbinding69.ParameterName = "P_USERNAME";
-            workflowparameterbinding69.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind32)));
+            workflowparameterbinding69.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind32);
             workflowparameterbinding70.ParameterName = "ACTION_CODE";
             workflowparameterbinding70.Value = "1";
             workflowparameterbinding71.ParameterName = "CRG_BRN_ID";
@@ -1133,13 +1133,13 @@ namespace MIBERA {
             connectionstring18.Name = "";
             this.databaseActivity3.ConnectionString = connectionstring18;
             this.databaseActivity3.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity3)).Enabled = false;
+            this.databaseActivity3.Enabled = false;
             this.databaseActivity3.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity3)).Name = "databaseActivity3";
+            this.databaseActivity3.Name = "databaseActivity3";
             activitybind33.Name = "MyWorkflow";
             activitybind33.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding74.ParameterName = "P_ID";
-            workflowparameterbinding74.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind33)));
+            workflowparameterbinding74.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind33);
             workflowparameterbinding75.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding75.Value = "1";
             workflowparameterbinding76.ParameterName = "P_NOTE";
@@ -1147,7 +1147,7 @@ namespace MIBERA {
             activitybind34.Name = "autoAssignActivity2";
             activitybind34.Path = "EmployeeUserName";
             workflowparameterbinding77.ParameterName = "P_USERNAME";
-            workflowparameterbinding77.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind34)));
+            workflowparameterbinding77.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind34);
             this.databaseActivity3.ParameterBindings.Add(workflowparameterbinding74);
             this.databaseActivity3.ParameterBindings.Add(workflowparameterbinding75);
             this.databaseActivity3.ParameterBindings.Add(workflowparameterbinding76);
@@ -1159,9 +1159,9 @@ namespace MIBERA {
             // 
             this.approveDocumentActivity1.ActionTitle = "Approve";
             this.approveDocumentActivity1.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity1)).EventName = "RaiseApproveDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity1)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.approveDocumentActivity1)).Name = "approveDocumentActivity1";
+            this.approveDocumentActivity1.EventName = "RaiseApproveDocumentWorkflowEvent";
+            this.approveDocumentActivity1.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.approveDocumentActivity1.Name = "approveDocumentActivity1";
             // 
             // databaseActivity18
             // 
@@ -1171,13 +1171,13 @@ namespace MIBERA {
             connectionstring19.Name = "";
             this.databaseActivity18.ConnectionString = connectionstring19;
             this.databaseActivity18.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity18)).Enabled = false;
+            this.databaseActivity18.Enabled = false;
             this.databaseActivity18.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity18)).Name = "databaseActivity18";
+            this.databaseActivity18.Name = "databaseActivity18";
             activitybind35.Name = "MyWorkflow";
             activitybind35.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding78.ParameterName = "P_ID";
-            workflowparameterbinding78.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind35)));
+            workflowparameterbinding78.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind35);
             workflowparameterbinding79.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding79.Value = "4";
             workflowparameterbinding80.ParameterName = "P_NOTE";
@@ -1185,7 +1185,7 @@ namespace MIBERA {
             activitybind36.Name = "employeeActivity10";
             activitybind36.Path = "UserName";
             workflowparameterbinding81.ParameterName = "P_USERNAME";
-            workflowparameterbinding81.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind36)));
+            workflowparameterbinding81.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind36);
             this.databaseActivity18.ParameterBindings.Add(workflowparameterbinding78);
             this.databaseActivity18.ParameterBindings.Add(workflowparameterbinding79);
             this.databaseActivity18.ParameterBindings.Add(workflowparameterbinding80);
@@ -1201,13 +1201,13 @@ namespace MIBERA {
             connectionstring20.Name = "";
             this.databaseActivity24.ConnectionString = connectionstring20;
             this.databaseActivity24.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity24)).Enabled = false;
+            this.databaseActivity24.Enabled = false;
             this.databaseActivity24.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity24)).Name = "databaseActivity24";
+            this.databaseActivity24.Name = "databaseActivity24";
             activitybind37.Name = "MyWorkflow";
             activitybind37.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding82.ParameterName = "P_ID";
-            workflowparameterbinding82.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind37)));
+            workflowparameterbinding82.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind37);
             workflowparameterbinding83.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding83.Value = "4";
             workflowparameterbinding84.ParameterName = "P_NOTE";
@@ -1215,7 +1215,7 @@ namespace MIBERA {
             activitybind38.Name = "employeeActivity5";
             activitybind38.Path = "UserName";
             workflowparameterbinding85.ParameterName = "P_USERNAME";
-            workflowparameterbinding85.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind38)));
+            workflowparameterbinding85.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind38);
             this.databaseActivity24.ParameterBindings.Add(workflowparameterbinding82);
             this.databaseActivity24.ParameterBindings.Add(workflowparameterbinding83);
             this.databaseActivity24.ParameterBindings.Add(workflowparameterbinding84);
@@ -1231,13 +1231,13 @@ namespace MIBERA {
             connectionstring21.Name = "";
             this.databaseActivity14.ConnectionString = connectionstring21;
             this.databaseActivity14.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity14)).Enabled = false;
+            this.databaseActivity14.Enabled = false;
             this.databaseActivity14.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity14)).Name = "databaseActivity14";
+            this.databaseActivity14.Name = "databaseActivity14";
             activitybind39.Name = "MyWorkflow";
             activitybind39.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding86.ParameterName = "P_ID";
-            workflowparameterbinding86.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind39)));
+            workflowparameterbinding86.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind39);
             workflowparameterbinding87.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding87.Value = "4";
             workflowparameterbinding88.ParameterName = "P_NOTE";
@@ -1245,7 +1245,7 @@ namespace MIBERA {
             activitybind40.Name = "employeeActivity8";
             activitybind40.Path = "UserName";
             workflowparameterbinding89.ParameterName = "P_USERNAME";
-            workflowparameterbinding89.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind40)));
+            workflowparameterbinding89.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind40);
             this.databaseActivity14.ParameterBindings.Add(workflowparameterbinding86);
             this.databaseActivity14.ParameterBindings.Add(workflowparameterbinding87);
             this.databaseActivity14.ParameterBindings.Add(workflowparameterbinding88);
@@ -1261,13 +1261,13 @@ namespace MIBERA {
             connectionstring22.Name = "";
             this.databaseActivity23.ConnectionString = connectionstring22;
             this.databaseActivity23.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity23)).Enabled = false;
+            this.databaseActivity23.Enabled = false;
             this.databaseActivity23.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity23)).Name = "databaseActivity23";
+            this.databaseActivity23.Name = "databaseActivity23";
             activitybind41.Name = "MyWorkflow";
             activitybind41.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding90.ParameterName = "P_ID";
-            workflowparameterbinding90.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind41)));
+            workflowparameterbinding90.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind41);
             workflowparameterbinding91.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding91.Value = "4";
             workflowparameterbinding92.ParameterName = "P_NOTE";
@@ -1275,7 +1275,7 @@ namespace MIBERA {
             activitybind42.Name = "employeeActivity5";
             activitybind42.Path = "UserName";
             workflowparameterbinding93.ParameterName = "P_USERNAME";
-            workflowparameterbinding93.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind42)));
+            workflowparameterbinding93.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind42);
             this.databaseActivity23.ParameterBindings.Add(workflowparameterbinding90);
             this.databaseActivity23.ParameterBindings.Add(workflowparameterbinding91);
             this.databaseActivity23.ParameterBindings.Add(workflowparameterbinding92);
@@ -1291,13 +1291,13 @@ namespace MIBERA {
             connectionstring23.Name = "";
             this.databaseActivity12.ConnectionString = connectionstring23;
             this.databaseActivity12.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity12)).Enabled = false;
+            this.databaseActivity12.Enabled = false;
             this.databaseActivity12.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity12)).Name = "databaseActivity12";
+            this.databaseActivity12.Name = "databaseActivity12";
             activitybind43.Name = "MyWorkflow";
             activitybind43.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding94.ParameterName = "P_ID";
-            workflowparameterbinding94.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind43)));
+            workflowparameterbinding94.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind43);
             workflowparameterbinding95.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding95.Value = "4";
             workflowparameterbinding96.ParameterName = "P_NOTE";
@@ -1305,7 +1305,7 @@ namespace MIBERA {
             activitybind44.Name = "employeeActivity7";
             activitybind44.Path = "UserName";
             workflowparameterbinding97.ParameterName = "P_USERNAME";
-            workflowparameterbinding97.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind44)));
+            workflowparameterbinding97.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind44);
             this.databaseActivity12.ParameterBindings.Add(workflowparameterbinding94);
             this.databaseActivity12.ParameterBindings.Add(workflowparameterbinding95);
             this.databaseActivity12.ParameterBindings.Add(workflowparameterbinding96);
@@ -1321,13 +1321,13 @@ namespace MIBERA {
             connectionstring24.Name = "";
             this.databaseActivity22.ConnectionString = connectionstring24;
             this.databaseActivity22.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity22)).Enabled = false;
+            this.databaseActivity22.Enabled = false;
             this.databaseActivity22.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity22)).Name = "databaseActivity22";
+            this.databaseActivity22.Name = "databaseActivity22";
             activitybind45.Name = "MyWorkflow";
             activitybind45.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding98.ParameterName = "P_ID";
-            workflowparameterbinding98.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind45)));
+            workflowparameterbinding98.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind45);
             workflowparameterbinding99.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding99.Value = "4";
             workflowparameterbinding100.ParameterName = "P_NOTE";
@@ -1335,7 +1335,7 @@ namespace MIBERA {
             activitybind46.Name = "employeeActivity5";
             activitybind46.Path = "UserName";
             workflowparameterbinding101.ParameterName = "P_USERNAME";
-            workflowparameterbinding101.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind46)));
+            workflowparameterbinding101.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind46);
             this.databaseActivity22.ParameterBindings.Add(workflowparameterbinding98);
             this.databaseActivity22.ParameterBindings.Add(workflowparameterbinding99);
             this.databaseActivity22.ParameterBindings.Add(workflowparameterbinding100);
@@ -1351,13 +1351,13 @@ namespace MIBERA {
             connectionstring25.Name = "";
             this.databaseActivity21.ConnectionString = connectionstring25;
             this.databaseActivity21.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity21)).Enabled = false;
+            this.databaseActivity21.Enabled = false;
             this.databaseActivity21.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity21)).Name = "databaseActivity21";
+            this.databaseActivity21.Name = "databaseActivity21";
             activitybind47.Name = "MyWorkflow";
             activitybind47.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding102.ParameterName = "P_ID";
-            workflowparameterbinding102.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind47)));
+            workflowparameterbinding102.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind47);
             workflowparameterbinding103.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding103.Value = "4";
             workflowparameterbinding104.ParameterName = "P_NOTE";
@@ -1365,7 +1365,7 @@ namespace MIBERA {
             activitybind48.Name = "employeeActivity7";
             activitybind48.Path = "UserName";
             workflowparameterbinding105.ParameterName = "P_USERNAME";
-            workflowparameterbinding105.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind48)));
+            workflowparameterbinding105.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind48);
             this.databaseActivity21.ParameterBindings.Add(workflowparameterbinding102);
             this.databaseActivity21.ParameterBindings.Add(workflowparameterbinding103);
             this.databaseActivity21.ParameterBindings.Add(workflowparameterbinding104);
@@ -1381,13 +1381,13 @@ namespace MIBERA {
             connectionstring26.Name = "";
             this.databaseActivity10.ConnectionString = connectionstring26;
             this.databaseActivity10.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity10)).Enabled = false;
+            this.databaseActivity10.Enabled = false;
             this.databaseActivity10.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity10)).Name = "databaseActivity10";
+            this.databaseActivity10.Name = "databaseActivity10";
             activitybind49.Name = "MyWorkflow";
             activitybind49.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding106.ParameterName = "P_ID";
-            workflowparameterbinding106.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind49)));
+            workflowparameterbinding106.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind49);
             workflowparameterbinding107.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding107.Value = "4";
             workflowparameterbinding108.ParameterName = "P_NOTE";
@@ -1395,7 +1395,7 @@ namespace MIBERA {
             activitybind50.Name = "employeeActivity5";
             activitybind50.Path = "UserName";
             workflowparameterbinding109.ParameterName = "P_USERNAME";
-            workflowparameterbinding109.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind50)));
+            workflowparameterbinding109.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind50);
             this.databaseActivity10.ParameterBindings.Add(workflowparameterbinding106);
             this.databaseActivity10.ParameterBindings.Add(workflowparameterbinding107);
             this.databaseActivity10.ParameterBindings.Add(workflowparameterbinding108);
@@ -1411,13 +1411,13 @@ namespace MIBERA {
             connectionstring27.Name = "";
             this.databaseActivity8.ConnectionString = connectionstring27;
             this.databaseActivity8.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity8)).Enabled = false;
+            this.databaseActivity8.Enabled = false;
             this.databaseActivity8.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity8)).Name = "databaseActivity8";
+            this.databaseActivity8.Name = "databaseActivity8";
             activitybind51.Name = "MyWorkflow";
             activitybind51.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding110.ParameterName = "P_ID";
-            workflowparameterbinding110.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind51)));
+            workflowparameterbinding110.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind51);
             workflowparameterbinding111.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding111.Value = "4";
             workflowparameterbinding112.ParameterName = "P_NOTE";
@@ -1425,7 +1425,7 @@ namespace MIBERA {
             activitybind52.Name = "employeeActivity5";
             activitybind52.Path = "UserName";
             workflowparameterbinding113.ParameterName = "P_USERNAME";
-            workflowparameterbinding113.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind52)));
+            workflowparameterbinding113.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind52);
             this.databaseActivity8.ParameterBindings.Add(workflowparameterbinding110);
             this.databaseActivity8.ParameterBindings.Add(workflowparameterbinding111);
             this.databaseActivity8.ParameterBindings.Add(workflowparameterbinding112);
@@ -1441,13 +1441,13 @@ namespace MIBERA {
             connectionstring28.Name = "";
             this.databaseActivity20.ConnectionString = connectionstring28;
             this.databaseActivity20.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity20)).Enabled = false;
+            this.databaseActivity20.Enabled = false;
             this.databaseActivity20.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity20)).Name = "databaseActivity20";
+            this.databaseActivity20.Name = "databaseActivity20";
             activitybind53.Name = "MyWorkflow";
             activitybind53.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding114.ParameterName = "P_ID";
-            workflowparameterbinding114.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind53)));
+            workflowparameterbinding114.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind53);
             workflowparameterbinding115.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding115.Value = "4";
             workflowparameterbinding116.ParameterName = "P_NOTE";
@@ -1455,7 +1455,7 @@ namespace MIBERA {
             activitybind54.Name = "employeeActivity5";
             activitybind54.Path = "UserName";
             workflowparameterbinding117.ParameterName = "P_USERNAME";
-            workflowparameterbinding117.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind54)));
+            workflowparameterbinding117.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind54);
             this.databaseActivity20.ParameterBindings.Add(workflowparameterbinding114);
             this.databaseActivity20.ParameterBindings.Add(workflowparameterbinding115);
             this.databaseActivity20.ParameterBindings.Add(workflowparameterbinding116);
@@ -1469,15 +1469,15 @@ namespace MIBERA {
             // 
             // initiatorActivity11
             // 
-            ((System.Workflow.ComponentModel.Activity)(this.initiatorActivity11)).Name = "initiatorActivity11";
+            this.initiatorActivity11.Name = "initiatorActivity11";
             // 
             // rejectDocumentActivity10
             // 
             this.rejectDocumentActivity10.ActionTitle = "Reject";
             this.rejectDocumentActivity10.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity10)).EventName = "RaiseRejectDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity10)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.rejectDocumentActivity10)).Name = "rejectDocumentActivity10";
+            this.rejectDocumentActivity10.EventName = "RaiseRejectDocumentWorkflowEvent";
+            this.rejectDocumentActivity10.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.rejectDocumentActivity10.Name = "rejectDocumentActivity10";
             // 
             // databaseActivity27
             // 
@@ -1488,7 +1488,7 @@ namespace MIBERA {
             this.databaseActivity27.ConnectionString = connectionstring29;
             this.databaseActivity27.DataSet = null;
             this.databaseActivity27.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity27)).Name = "databaseActivity27";
+            this.databaseActivity27.Name = "databaseActivity27";
             workflowparameterbinding118.ParameterName = "ACTION_CODE";
             workflowparameterbinding118.Value = "-1";
             workflowparameterbinding119.ParameterName = "CRG_BRN_ID";
@@ -1498,11 +1498,11 @@ namespace MIBERA {
             activitybind55.Name = "MyWorkflow";
             activitybind55.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding121.ParameterName = "P_ID";
-            workflowparameterbinding121.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind55)));
+            workflowparameterbinding121.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind55);
             activitybind56.Name = "employeeActivity1";
             activitybind56.Path = "UserName";
             workflowparameterbinding122.ParameterName = "P_USERNAME";
-            workflowparameterbinding122.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind56)));
+            workflowparameterbinding122.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind56);
             workflowparameterbinding123.ParameterName = "P_STP_ID";
             workflowparameterbinding123.Value = "8";
             this.databaseActivity27.ParameterBindings.Add(workflowparameterbinding118);
@@ -1518,9 +1518,9 @@ namespace MIBERA {
             // 
             this.approveDocumentActivity10.ActionTitle = "Approve";
             this.approveDocumentActivity10.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity10)).EventName = "RaiseApproveDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity10)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.approveDocumentActivity10)).Name = "approveDocumentActivity10";
+            this.approveDocumentActivity10.EventName = "RaiseApproveDocumentWorkflowEvent";
+            this.approveDocumentActivity10.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.approveDocumentActivity10.Name = "approveDocumentActivity10";
             // 
             // databaseActivity2
             // 
@@ -1530,13 +1530,13 @@ namespace MIBERA {
             connectionstring30.Name = "";
             this.databaseActivity2.ConnectionString = connectionstring30;
             this.databaseActivity2.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity2)).Enabled = false;
+            this.databaseActivity2.Enabled = false;
             this.databaseActivity2.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity2)).Name = "databaseActivity2";
+            this.databaseActivity2.Name = "databaseActivity2";
             activitybind57.Name = "MyWorkflow";
             activitybind57.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding124.ParameterName = "P_ID";
-            workflowparameterbinding124.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind57)));
+            workflowparameterbinding124.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind57);
             workflowparameterbinding125.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding125.Value = "4";
             workflowparameterbinding126.ParameterName = "P_NOTE";
@@ -1544,7 +1544,7 @@ namespace MIBERA {
             activitybind58.Name = "autoAssignActivity1";
             activitybind58.Path = "EmployeeUserName";
             workflowparameterbinding127.ParameterName = "P_USERNAME";
-            workflowparameterbinding127.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind58)));
+            workflowparameterbinding127.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind58);
             this.databaseActivity2.ParameterBindings.Add(workflowparameterbinding124);
             this.databaseActivity2.ParameterBindings.Add(workflowparameterbinding125);
             this.databaseActivity2.ParameterBindings.Add(workflowparameterbinding126);
@@ -1560,13 +1560,13 @@ namespace MIBERA {
             connectionstring31.Name = "";
             this.databaseActivity19.ConnectionString = connectionstring31;
             this.databaseActivity19.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity19)).Enabled = false;
+            this.databaseActivity19.Enabled = false;
             this.databaseActivity19.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity19)).Name = "databaseActivity19";
+            this.databaseActivity19.Name = "databaseActivity19";
             activitybind59.Name = "MyWorkflow";
             activitybind59.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding128.ParameterName = "P_ID";
-            workflowparameterbinding128.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind59)));
+            workflowparameterbinding128.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind59);
             workflowparameterbinding129.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding129.Value = "4";
             workflowparameterbinding130.ParameterName = "P_NOTE";
@@ -1727,17 +1727,17 @@ namespace MIBERA {
             // 
             this.rejectDocumentActivity12.ActionTitle = "Reject";
             this.rejectDocumentActivity12.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity12)).EventName = "RaiseRejectDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity12)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.rejectDocumentActivity12)).Name = "rejectDocumentActivity12";
+            this.rejectDocumentActivity12.EventName = "RaiseRejectDocumentWorkflowEvent";
+            this.rejectDocumentActivity12.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.rejectDocumentActivity12.Name = "rejectDocumentActivity12";
             // 
             // approveDocumentActivity12
             // 
             this.approveDocumentActivity12.ActionTitle = "Approve";
             this.approveDocumentActivity12.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity12)).EventName = "RaiseApproveDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity12)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.approveDocumentActivity12)).Name = "approveDocumentActivity12";
+            this.approveDocumentActivity12.EventName = "RaiseApproveDocumentWorkflowEvent";
+            this.approveDocumentActivity12.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.approveDocumentActivity12.Name = "approveDocumentActivity12";
             // 
             // ifElseActivity13
             // 
@@ -1757,8 +1757,8 @@ namespace MIBERA {
             // 
             this.autoAssignActivity5.AllowEditOnForm = true;
             this.autoAssignActivity5.ManagerUserName = null;
-            ((System.Workflow.ComponentModel.Activity)(this.autoAssignActivity5)).Name = "autoAssignActivity5";
-            ((System.Workflow.ComponentModel.DependencyObject)(this.autoAssignActivity5)).SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind60)));
+            this.autoAssignActivity5.Name = "autoAssignActivity5";
+            this.autoAssignActivity5.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind60);
             // 
             // listenActivity2
             // 
@@ -1770,7 +1770,7 @@ namespace MIBERA {
             // 
             this.employeeActivity2.AllowEditOnForm = true;
             this.employeeActivity2.EmployeeName = "Mark Lewis";
-            ((System.Workflow.ComponentModel.Activity)(this.employeeActivity2)).Name = "employeeActivity2";
+            this.employeeActivity2.Name = "employeeActivity2";
             this.employeeActivity2.UserEmail = "m.lewis@company.example";
             this.employeeActivity2.UserName = "MLEWIS";
             // 
@@ -1786,8 +1786,8 @@ namespace MIBERA {
             // 
             this.autoAssignActivity2.AllowEditOnForm = true;
             this.autoAssignActivity2.ManagerUserName = null;
-            ((System.Workflow.ComponentModel.Activity)(this.autoAssignActivity2)).Name = "autoAssignActivity2";
-            ((System.Workflow.ComponentModel.DependencyObject)(this.autoAssignActivity2)).SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind61)));
+            this.autoAssignActivity2.Name = "autoAssignActivity2";
+            this.autoAssignActivity2.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind61);
             // 
             // terminateActivity9
             // 
@@ -1795,7 +1795,7 @@ namespace MIBERA {
             // 
             // initiatorActivity10
             // 
-            ((System.Workflow.ComponentModel.Activity)(this.initiatorActivity10)).Name = "initiatorActivity10";
+            this.initiatorActivity10.Name = "initiatorActivity10";
             // 
             // ifElseActivity9
             // 
@@ -1807,9 +1807,9 @@ namespace MIBERA {
             // 
             this.rejectDocumentActivity9.ActionTitle = "Reject";
             this.rejectDocumentActivity9.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity9)).EventName = "RaiseRejectDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity9)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.rejectDocumentActivity9)).Name = "rejectDocumentActivity9";
+            this.rejectDocumentActivity9.EventName = "RaiseRejectDocumentWorkflowEvent";
+            this.rejectDocumentActivity9.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.rejectDocumentActivity9.Name = "rejectDocumentActivity9";
             // 
             // databaseActivity32
             // 
@@ -1820,7 +1820,7 @@ namespace MIBERA {
             this.databaseActivity32.ConnectionString = connectionstring32;
             this.databaseActivity32.DataSet = null;
             this.databaseActivity32.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity32)).Name = "databaseActivity32";
+            this.databaseActivity32.Name = "databaseActivity32";
             workflowparameterbinding132.ParameterName = "ACTION_CODE";
             workflowparameterbinding132.Value = "-1";
             workflowparameterbinding133.ParameterName = "CRG_BRN_ID";
@@ -1830,11 +1830,11 @@ namespace MIBERA {
             activitybind62.Name = "MyWorkflow";
             activitybind62.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding135.ParameterName = "P_ID";
-            workflowparameterbinding135.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind62)));
+            workflowparameterbinding135.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind62);
             activitybind63.Name = "employeeActivity10";
             activitybind63.Path = "UserName";
             workflowparameterbinding136.ParameterName = "P_USERNAME";
-            workflowparameterbinding136.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind63)));
+            workflowparameterbinding136.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind63);
             workflowparameterbinding137.ParameterName = "P_STP_ID";
             workflowparameterbinding137.Value = "8";
             this.databaseActivity32.ParameterBindings.Add(workflowparameterbinding132);
@@ -1854,13 +1854,13 @@ namespace MIBERA {
             connectionstring33.Name = "";
             this.databaseActivity17.ConnectionString = connectionstring33;
             this.databaseActivity17.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity17)).Enabled = false;
+            this.databaseActivity17.Enabled = false;
             this.databaseActivity17.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity17)).Name = "databaseActivity17";
+            this.databaseActivity17.Name = "databaseActivity17";
             activitybind64.Name = "MyWorkflow";
             activitybind64.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding138.ParameterName = "P_ID";
-            workflowparameterbinding138.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind64)));
+            workflowparameterbinding138.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind64);
             workflowparameterbinding139.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding139.Value = "2";
             workflowparameterbinding140.ParameterName = "P_NOTE";
@@ -1868,7 +1868,7 @@ namespace MIBERA {
             activitybind65.Name = "employeeActivity10";
             activitybind65.Path = "UserName";
             workflowparameterbinding141.ParameterName = "P_USERNAME";
-            workflowparameterbinding141.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind65)));
+            workflowparameterbinding141.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind65);
             this.databaseActivity17.ParameterBindings.Add(workflowparameterbinding138);
             this.databaseActivity17.ParameterBindings.Add(workflowparameterbinding139);
             this.databaseActivity17.ParameterBindings.Add(workflowparameterbinding140);
@@ -1880,9 +1880,9 @@ namespace MIBERA {
             // 
             this.approveDocumentActivity9.ActionTitle = "Approve";
             this.approveDocumentActivity9.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity9)).EventName = "RaiseApproveDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity9)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.approveDocumentActivity9)).Name = "approveDocumentActivity9";
+            this.approveDocumentActivity9.EventName = "RaiseApproveDocumentWorkflowEvent";
+            this.approveDocumentActivity9.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.approveDocumentActivity9.Name = "approveDocumentActivity9";
             // 
             // terminateActivity7
             // 
@@ -1890,7 +1890,7 @@ namespace MIBERA {
             // 
             // initiatorActivity8
             // 
-            ((System.Workflow.ComponentModel.Activity)(this.initiatorActivity8)).Name = "initiatorActivity8";
+            this.initiatorActivity8.Name = "initiatorActivity8";
             // 
             // ifElseActivity8
             // 
@@ -1902,9 +1902,9 @@ namespace MIBERA {
             // 
             this.rejectDocumentActivity7.ActionTitle = "Reject";
             this.rejectDocumentActivity7.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity7)).EventName = "RaiseRejectDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity7)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.rejectDocumentActivity7)).Name = "rejectDocumentActivity7";
+            this.rejectDocumentActivity7.EventName = "RaiseRejectDocumentWorkflowEvent";
+            this.rejectDocumentActivity7.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.rejectDocumentActivity7.Name = "rejectDocumentActivity7";
             // 
             // databaseActivity31
             // 
@@ -1915,7 +1915,7 @@ namespace MIBERA {
             this.databaseActivity31.ConnectionString = connectionstring34;
             this.databaseActivity31.DataSet = null;
             this.databaseActivity31.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity31)).Name = "databaseActivity31";
+            this.databaseActivity31.Name = "databaseActivity31";
             workflowparameterbinding142.ParameterName = "ACTION_CODE";
             workflowparameterbinding142.Value = "-1";
             workflowparameterbinding143.ParameterName = "CRG_BRN_ID";
@@ -1925,11 +1925,11 @@ namespace MIBERA {
             activitybind66.Name = "MyWorkflow";
             activitybind66.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding145.ParameterName = "P_ID";
-            workflowparameterbinding145.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind66)));
+            workflowparameterbinding145.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind66);
             activitybind67.Name = "employeeActivity8";
             activitybind67.Path = "UserName";
             workflowparameterbinding146.ParameterName = "P_USERNAME";
-            workflowparameterbinding146.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind67)));
+            workflowparameterbinding146.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind67);
             workflowparameterbinding147.ParameterName = "P_STP_ID";
             workflowparameterbinding147.Value = "8";
             this.databaseActivity31.ParameterBindings.Add(workflowparameterbinding142);
@@ -1945,9 +1945,9 @@ namespace MIBERA {
             // 
             this.approveDocumentActivity7.ActionTitle = "Approve";
             this.approveDocumentActivity7.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity7)).EventName = "RaiseApproveDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity7)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.approveDocumentActivity7)).Name = "approveDocumentActivity7";
+            this.approveDocumentActivity7.EventName = "RaiseApproveDocumentWorkflowEvent";
+            this.approveDocumentActivity7.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.approveDocumentActivity7.Name = "approveDocumentActivity7";
             // 
             // terminateActivity6
             // 
@@ -1955,7 +1955,7 @@ namespace MIBERA {
             // 
             // initiatorActivity7
             // 
-            ((System.Workflow.ComponentModel.Activity)(this.initiatorActivity7)).Name = "initiatorActivity7";
+            this.initiatorActivity7.Name = "initiatorActivity7";
             // 
             // ifElseActivity7
             // 
@@ -1967,9 +1967,9 @@ namespace MIBERA {
             // 
             this.rejectDocumentActivity6.ActionTitle = "Reject";
             this.rejectDocumentActivity6.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity6)).EventName = "RaiseRejectDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity6)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.rejectDocumentActivity6)).Name = "rejectDocumentActivity6";
+            this.rejectDocumentActivity6.EventName = "RaiseRejectDocumentWorkflowEvent";
+            this.rejectDocumentActivity6.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.rejectDocumentActivity6.Name = "rejectDocumentActivity6";
             // 
             // databaseActivity30
             // 
@@ -1980,7 +1980,7 @@ namespace MIBERA {
             this.databaseActivity30.ConnectionString = connectionstring35;
             this.databaseActivity30.DataSet = null;
             this.databaseActivity30.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity30)).Name = "databaseActivity30";
+            this.databaseActivity30.Name = "databaseActivity30";
             workflowparameterbinding148.ParameterName = "ACTION_CODE";
             workflowparameterbinding148.Value = "-1";
             workflowparameterbinding149.ParameterName = "CRG_BRN_ID";
@@ -1990,11 +1990,11 @@ namespace MIBERA {
             activitybind68.Name = "MyWorkflow";
             activitybind68.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding151.ParameterName = "P_ID";
-            workflowparameterbinding151.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind68)));
+            workflowparameterbinding151.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind68);
             activitybind69.Name = "employeeActivity7";
             activitybind69.Path = "UserName";
             workflowparameterbinding152.ParameterName = "P_USERNAME";
-            workflowparameterbinding152.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind69)));
+            workflowparameterbinding152.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind69);
             workflowparameterbinding153.ParameterName = "P_STP_ID";
             workflowparameterbinding153.Value = "8";
             this.databaseActivity30.ParameterBindings.Add(workflowparameterbinding148);
@@ -2010,9 +2010,9 @@ namespace MIBERA {
             // 
             this.approveDocumentActivity6.ActionTitle = "Approve";
             this.approveDocumentActivity6.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity6)).EventName = "RaiseApproveDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity6)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.approveDocumentActivity6)).Name = "approveDocumentActivity6";
+            this.approveDocumentActivity6.EventName = "RaiseApproveDocumentWorkflowEvent";
+            this.approveDocumentActivity6.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.approveDocumentActivity6.Name = "approveDocumentActivity6";
             // 
             // terminateActivity5
             // 
@@ -2020,7 +2020,7 @@ namespace MIBERA {
             // 
             // initiatorActivity2
             // 
-            ((System.Workflow.ComponentModel.Activity)(this.initiatorActivity2)).Name = "initiatorActivity2";
+            this.initiatorActivity2.Name = "initiatorActivity2";
             // 
             // ifElseActivity6
             // 
@@ -2032,9 +2032,9 @@ namespace MIBERA {
             // 
             this.rejectDocumentActivity5.ActionTitle = "Reject";
             this.rejectDocumentActivity5.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity5)).EventName = "RaiseRejectDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity5)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.rejectDocumentActivity5)).Name = "rejectDocumentActivity5";
+            this.rejectDocumentActivity5.EventName = "RaiseRejectDocumentWorkflowEvent";
+            this.rejectDocumentActivity5.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.rejectDocumentActivity5.Name = "rejectDocumentActivity5";
             // 
             // databaseActivity29
             // 
@@ -2045,7 +2045,7 @@ namespace MIBERA {
             this.databaseActivity29.ConnectionString = connectionstring36;
             this.databaseActivity29.DataSet = null;
             this.databaseActivity29.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity29)).Name = "databaseActivity29";
+            this.databaseActivity29.Name = "databaseActivity29";
             workflowparameterbinding154.ParameterName = "ACTION_CODE";
             workflowparameterbinding154.Value = "-1";
             workflowparameterbinding155.ParameterName = "CRG_BRN_ID";
@@ -2055,11 +2055,11 @@ namespace MIBERA {
             activitybind70.Name = "MyWorkflow";
             activitybind70.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding157.ParameterName = "P_ID";
-            workflowparameterbinding157.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind70)));
+            workflowparameterbinding157.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind70);
             activitybind71.Name = "employeeActivity6";
             activitybind71.Path = "UserName";
             workflowparameterbinding158.ParameterName = "P_USERNAME";
-            workflowparameterbinding158.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind71)));
+            workflowparameterbinding158.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind71);
             workflowparameterbinding159.ParameterName = "P_STP_ID";
             workflowparameterbinding159.Value = "8";
             this.databaseActivity29.ParameterBindings.Add(workflowparameterbinding154);
@@ -2075,9 +2075,9 @@ namespace MIBERA {
             // 
             this.approveDocumentActivity5.ActionTitle = "Approve";
             this.approveDocumentActivity5.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity5)).EventName = "RaiseApproveDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity5)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.approveDocumentActivity5)).Name = "approveDocumentActivity5";
+            this.approveDocumentActivity5.EventName = "RaiseApproveDocumentWorkflowEvent";
+            this.approveDocumentActivity5.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.approveDocumentActivity5.Name = "approveDocumentActivity5";
             // 
             // terminateActivity4
             // 
@@ -2085,7 +2085,7 @@ namespace MIBERA {
             // 
             // initiatorActivity3
             // 
-            ((System.Workflow.ComponentModel.Activity)(this.initiatorActivity3)).Name = "initiatorActivity3";
+            this.initiatorActivity3.Name = "initiatorActivity3";
             // 
             // ifElseActivity5
             // 
@@ -2097,9 +2097,9 @@ namespace MIBERA {
             // 
             this.rejectDocumentActivity4.ActionTitle = "Reject";
             this.rejectDocumentActivity4.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity4)).EventName = "RaiseRejectDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity4)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.rejectDocumentActivity4)).Name = "rejectDocumentActivity4";
+            this.rejectDocumentActivity4.EventName = "RaiseRejectDocumentWorkflowEvent";
+            this.rejectDocumentActivity4.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.rejectDocumentActivity4.Name = "rejectDocumentActivity4";
             // 
             // databaseActivity7
             // 
@@ -2109,13 +2109,13 @@ namespace MIBERA {
             connectionstring37.Name = "";
             this.databaseActivity7.ConnectionString = connectionstring37;
             this.databaseActivity7.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity7)).Enabled = false;
+            this.databaseActivity7.Enabled = false;
             this.databaseActivity7.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity7)).Name = "databaseActivity7";
+            this.databaseActivity7.Name = "databaseActivity7";
             activitybind72.Name = "MyWorkflow";
             activitybind72.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding160.ParameterName = "P_ID";
-            workflowparameterbinding160.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind72)));
+            workflowparameterbinding160.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind72);
             workflowparameterbinding161.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding161.Value = "2";
             workflowparameterbinding162.ParameterName = "P_NOTE";
@@ -2123,7 +2123,7 @@ namespace MIBERA {
             activitybind73.Name = "employeeActivity5";
             activitybind73.Path = "UserName";
             workflowparameterbinding163.ParameterName = "P_USERNAME";
-            workflowparameterbinding163.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind73)));
+            workflowparameterbinding163.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind73);
             this.databaseActivity7.ParameterBindings.Add(workflowparameterbinding160);
             this.databaseActivity7.ParameterBindings.Add(workflowparameterbinding161);
             this.databaseActivity7.ParameterBindings.Add(workflowparameterbinding162);
@@ -2140,7 +2140,7 @@ namespace MIBERA {
             this.databaseActivity28.ConnectionString = connectionstring38;
             this.databaseActivity28.DataSet = null;
             this.databaseActivity28.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity28)).Name = "databaseActivity28";
+            this.databaseActivity28.Name = "databaseActivity28";
             workflowparameterbinding164.ParameterName = "ACTION_CODE";
             workflowparameterbinding164.Value = "-1";
             workflowparameterbinding165.ParameterName = "CRG_BRN_ID";
@@ -2150,11 +2150,11 @@ namespace MIBERA {
             activitybind74.Name = "MyWorkflow";
             activitybind74.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding167.ParameterName = "P_ID";
-            workflowparameterbinding167.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind74)));
+            workflowparameterbinding167.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind74);
             activitybind75.Name = "employeeActivity5";
             activitybind75.Path = "UserName";
             workflowparameterbinding168.ParameterName = "P_USERNAME";
-            workflowparameterbinding168.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind75)));
+            workflowparameterbinding168.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind75);
             workflowparameterbinding169.ParameterName = "P_STP_ID";
             workflowparameterbinding169.Value = "8";
             this.databaseActivity28.ParameterBindings.Add(workflowparameterbinding164);
@@ -2170,9 +2170,9 @@ namespace MIBERA {
             // 
             this.approveDocumentActivity4.ActionTitle = "Approve";
             this.approveDocumentActivity4.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity4)).EventName = "RaiseApproveDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity4)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.approveDocumentActivity4)).Name = "approveDocumentActivity4";
+            this.approveDocumentActivity4.EventName = "RaiseApproveDocumentWorkflowEvent";
+            this.approveDocumentActivity4.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.approveDocumentActivity4.Name = "approveDocumentActivity4";
             // 
             // listenActivity10
             // 
@@ -2183,7 +2183,7 @@ namespace MIBERA {
             // employeeActivity1
             // 
             this.employeeActivity1.EmployeeName = "John Carter";
-            ((System.Workflow.ComponentModel.Activity)(this.employeeActivity1)).Name = "employeeActivity1";
+            this.employeeActivity1.Name = "employeeActivity1";
             this.employeeActivity1.UserEmail = "j.carter@company.example";
             this.employeeActivity1.UserName = "JCARTER";
             // 
@@ -2193,7 +2193,7 @@ namespace MIBERA {
             // 
             // initiatorActivity5
             // 
-            ((System.Workflow.ComponentModel.Activity)(this.initiatorActivity5)).Name = "initiatorActivity5";
+            this.initiatorActivity5.Name = "initiatorActivity5";
             // 
             // ifElseActivity4
             // 
@@ -2205,9 +2205,9 @@ namespace MIBERA {
             // 
             this.rejectDocumentActivity3.ActionTitle = "Reject";
             this.rejectDocumentActivity3.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity3)).EventName = "RaiseRejectDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.rejectDocumentActivity3)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.rejectDocumentActivity3)).Name = "rejectDocumentActivity3";
+            this.rejectDocumentActivity3.EventName = "RaiseRejectDocumentWorkflowEvent";
+            this.rejectDocumentActivity3.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.rejectDocumentActivity3.Name = "rejectDocumentActivity3";
             // 
             // databaseActivity25
             // 
@@ -2218,11 +2218,11 @@ namespace MIBERA {
             this.databaseActivity25.ConnectionString = connectionstring39;
             this.databaseActivity25.DataSet = null;
             this.databaseActivity25.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity25)).Name = "databaseActivity25";
+            this.databaseActivity25.Name = "databaseActivity25";
             activitybind76.Name = "MyWorkflow";
             activitybind76.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding170.ParameterName = "P_ID";
-            workflowparameterbinding170.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind76)));
+            workflowparameterbinding170.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind76);
             workflowparameterbinding171.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding171.Value = "1";
             workflowparameterbinding172.ParameterName = "P_NOTE";
@@ -2230,7 +2230,7 @@ namespace MIBERA {
             activitybind77.Name = "autoAssignActivity1";
             activitybind77.Path = "EmployeeUserName";
             workflowparameterbinding173.ParameterName = "P_USERNAME";
-            workflowparameterbinding173.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind77)));
+            workflowparameterbinding173.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind77);
             workflowparameterbinding174.ParameterName = "ACTION_CODE";
             workflowparameterbinding174.Value = "1";
             workflowparameterbinding175.ParameterName = "CRG_BRN_ID";
@@ -2258,13 +2258,13 @@ namespace MIBERA {
             connectionstring40.Name = "";
             this.databaseActivity1.ConnectionString = connectionstring40;
             this.databaseActivity1.DataSet = null;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity1)).Enabled = false;
+            this.databaseActivity1.Enabled = false;
             this.databaseActivity1.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity1)).Name = "databaseActivity1";
+            this.databaseActivity1.Name = "databaseActivity1";
             activitybind78.Name = "MyWorkflow";
             activitybind78.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding178.ParameterName = "P_ID";
-            workflowparameterbinding178.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind78)));
+            workflowparameterbinding178.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind78);
             workflowparameterbinding179.ParameterName = "P_IS_APPROVED";
             workflowparameterbinding179.Value = "1";
             workflowparameterbinding180.ParameterName = "P_NOTE";
@@ -2272,7 +2272,7 @@ namespace MIBERA {
             activitybind79.Name = "autoAssignActivity1";
             activitybind79.Path = "EmployeeUserName";
             workflowparameterbinding181.ParameterName = "P_USERNAME";
-            workflowparameterbinding181.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind79)));
+            workflowparameterbinding181.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind79);
             this.databaseActivity1.ParameterBindings.Add(workflowparameterbinding178);
             this.databaseActivity1.ParameterBindings.Add(workflowparameterbinding179);
             this.databaseActivity1.ParameterBindings.Add(workflowparameterbinding180);
@@ -2284,9 +2284,9 @@ namespace MIBERA {
             // 
             this.approveDocumentActivity3.ActionTitle = "Approve";
             this.approveDocumentActivity3.Document = null;
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity3)).EventName = "RaiseApproveDocumentWorkflowEvent";
-            ((System.Workflow.Activities.HandleExternalEventActivity)(this.approveDocumentActivity3)).InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
-            ((System.Workflow.ComponentModel.Activity)(this.approveDocumentActivity3)).Name = "approveDocumentActivity3";
+            this.approveDocumentActivity3.EventName = "RaiseApproveDocumentWorkflowEvent";
+            this.approveDocumentActivity3.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.approveDocumentActivity3.Name = "approveDocumentActivity3";
             // 
             // terminateActivity12
             // 
@@ -2422,7 +2422,7 @@ namespace MIBERA {
             // employeeActivity4
             // 
             this.employeeActivity4.EmployeeName = "Paul Turner";
-            ((System.Workflow.ComponentModel.Activity)(this.employeeActivity4)).Name = "employeeActivity4";
+            this.employeeActivity4.Name = "employeeActivity4";
             this.employeeActivity4.UserEmail = "p.turner@company.example";
             this.employeeActivity4.UserName = "PTURNER";
             // 
@@ -2434,11 +2434,11 @@ namespace MIBERA {
             // 
             // initiatorActivity12
             // 
-            ((System.Workflow.ComponentModel.Activity)(this.initiatorActivity12)).Name = "initiatorActivity12";
+            this.initiatorActivity12.Name = "initiatorActivity12";
             // 
             // initiatorActivity1
             // 
-            ((System.Workflow.ComponentModel.Activity)(this.initiatorActivity1)).Name = "initiatorActivity1";
+            this.initiatorActivity1.Name = "initiatorActivity1";
             // 
             // ifElseActivity10
             // 
@@ -2455,14 +2455,14 @@ namespace MIBERA {
             // employeeActivity10
             // 
             this.employeeActivity10.EmployeeName = "Mark Lewis";
-            ((System.Workflow.ComponentModel.Activity)(this.employeeActivity10)).Name = "employeeActivity10";
+            this.employeeActivity10.Name = "employeeActivity10";
             this.employeeActivity10.UserEmail = "m.lewis@company.example";
             this.employeeActivity10.UserName = "MLEWIS";
             // 
             // employeeActivity9
             // 
             this.employeeActivity9.EmployeeName = "Sara Mills";
-            ((System.Workflow.ComponentModel.Activity)(this.employeeActivity9)).Name = "employeeActivity9";
+            this.employeeActivity9.Name = "employeeActivity9";
             this.employeeActivity9.UserEmail = "s.mills@company.example";
             this.employeeActivity9.UserName = "SMILLS";
             activitybind80.Name = "MyWorkflow";
@@ -2471,8 +2471,8 @@ namespace MIBERA {
             // autoAssignActivity3
             // 
             this.autoAssignActivity3.ManagerUserName = null;
-            ((System.Workflow.ComponentModel.Activity)(this.autoAssignActivity3)).Name = "autoAssignActivity3";
-            ((System.Workflow.ComponentModel.DependencyObject)(this.autoAssignActivity3)).SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind80)));
+            this.autoAssignActivity3.Name = "autoAssignActivity3";
+            this.autoAssignActivity3.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind80);
             // 
             // listenActivity7
             // 
@@ -2483,7 +2483,7 @@ namespace MIBERA {
             // employeeActivity8
             // 
             this.employeeActivity8.EmployeeName = "Tom Baker";
-            ((System.Workflow.ComponentModel.Activity)(this.employeeActivity8)).Name = "employeeActivity8";
+            this.employeeActivity8.Name = "employeeActivity8";
             this.employeeActivity8.UserEmail = "t.baker@company.example";
             this.employeeActivity8.UserName = "TBAKER";
             // 
@@ -2496,7 +2496,7 @@ namespace MIBERA {
             // employeeActivity7
             // 
             this.employeeActivity7.EmployeeName = "Adam Brooks";
-            ((System.Workflow.ComponentModel.Activity)(this.employeeActivity7)).Name = "employeeActivity7";
+            this.employeeActivity7.Name = "employeeActivity7";
             this.employeeActivity7.UserEmail = "a.brooks@company.example";
             this.employeeActivity7.UserName = "ABROOKS";
             // 
@@ -2509,7 +2509,7 @@ namespace MIBERA {
             // employeeActivity6
             // 
             this.employeeActivity6.EmployeeName = "Neil Harris";
-            ((System.Workflow.ComponentModel.Activity)(this.employeeActivity6)).Name = "employeeActivity6";
+            this.employeeActivity6.Name = "employeeActivity6";
             this.employeeActivity6.UserEmail = "n.harris@company.example";
             this.employeeActivity6.UserName = "NHARRIS";
             // 
@@ -2523,7 +2523,7 @@ namespace MIBERA {
             // 
             this.employeeActivity5.AllowEditOnForm = true;
             this.employeeActivity5.EmployeeName = "Mark Lewis";
-            ((System.Workflow.ComponentModel.Activity)(this.employeeActivity5)).Name = "employeeActivity5";
+            this.employeeActivity5.Name = "employeeActivity5";
             this.employeeActivity5.UserEmail = "m.lewis@company.example";
             this.employeeActivity5.UserName = "MLEWIS";
             // 
@@ -2545,8 +2545,8 @@ namespace MIBERA {
             // 
             this.autoAssignActivity1.AllowEditOnForm = true;
             this.autoAssignActivity1.ManagerUserName = null;
-            ((System.Workflow.ComponentModel.Activity)(this.autoAssignActivity1)).Name = "autoAssignActivity1";
-            ((System.Workflow.ComponentModel.DependencyObject)(this.autoAssignActivity1)).SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind81)));
+            this.autoAssignActivity1.Name = "autoAssignActivity1";
+            this.autoAssignActivity1.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind81);
             // 
             // ifElseBranchActivity28
             // 
@@ -2609,7 +2609,7 @@ namespace MIBERA {
             this.databaseActivity26.ConnectionString = connectionstring41;
             this.databaseActivity26.DataSet = null;
             this.databaseActivity26.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity26)).Name = "databaseActivity26";
+            this.databaseActivity26.Name = "databaseActivity26";
             workflowparameterbinding182.ParameterName = "ACTION_CODE";
             workflowparameterbinding182.Value = "-1";
             workflowparameterbinding183.ParameterName = "CRG_BRN_ID";
@@ -2619,11 +2619,11 @@ namespace MIBERA {
             activitybind82.Name = "MyWorkflow";
             activitybind82.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding185.ParameterName = "P_ID";
-            workflowparameterbinding185.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind82)));
+            workflowparameterbinding185.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind82);
             activitybind83.Name = "MyWorkflow";
             activitybind83.Path = "Initiator";
             workflowparameterbinding186.ParameterName = "P_USERNAME";
-            workflowparameterbinding186.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind83)));
+            workflowparameterbinding186.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind83);
             workflowparameterbinding187.ParameterName = "P_STP_ID";
             workflowparameterbinding187.Value = "8";
             this.databaseActivity26.ParameterBindings.Add(workflowparameterbinding182);
@@ -2644,17 +2644,17 @@ namespace MIBERA {
             this.databaseActivity55.ConnectionString = connectionstring42;
             this.databaseActivity55.DataSet = null;
             this.databaseActivity55.ExecuteDataset = true;
-            ((System.Workflow.ComponentModel.Activity)(this.databaseActivity55)).Name = "databaseActivity55";
+            this.databaseActivity55.Name = "databaseActivity55";
             workflowparameterbinding188.ParameterName = "PR_ID";
             workflowparameterbinding188.Value = "";
             activitybind84.Name = "MyWorkflow";
             activitybind84.Path = "Document.WorkflowId";
             workflowparameterbinding189.ParameterName = "WFL_ID";
-            workflowparameterbinding189.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind84)));
+            workflowparameterbinding189.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind84);
             activitybind85.Name = "MyWorkflow";
             activitybind85.Path = "ctrlOrderNumberTBValue";
             workflowparameterbinding190.ParameterName = "PO_ID";
-            workflowparameterbinding190.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind85)));
+            workflowparameterbinding190.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind85);
             this.databaseActivity55.ParameterBindings.Add(workflowparameterbinding188);
             this.databaseActivity55.ParameterBindings.Add(workflowparameterbinding189);
             this.databaseActivity55.ParameterBindings.Add(workflowparameterbinding190);
@@ -2719,7 +2719,7 @@ namespace MIBERA {
                         parameter17});
             this.importPageActivity1.FilePath = "C:\\inetpub\\wwwroot\\Workflow\\web\\userforms\\PreparerApproval777c26e90b1d0ade.asp" +
 "x";
-            ((System.Workflow.ComponentModel.Activity)(this.importPageActivity1)).Name = "importPageActivity1";
+            this.importPageActivity1.Name = "importPageActivity1";
             // 
             // MyWorkflow
             // 
