@@ -3,7 +3,6 @@ namespace MIBERA
     using System;
     using System.CodeDom;
     using System.Runtime.CompilerServices;
-    using System.Windows.Forms;
     using System.Workflow.Activities;
     using System.Workflow.ComponentModel;
     using System.Workflow.ComponentModel.Compiler;

@@ -13,18 +13,6 @@ using MIBERA.Workflow.Activities;
 
 namespace MIBERA
 {
-	#region web part to workflow properties initialization
-	#endregion
-
-	#region Workflow properties
-	#endregion
-
-    
-    
-    #region btnSubmit.15 - bound web control properties
-
-    #endregion
-
     /// <summary>
     /// The markup attribute ties this class to its xoml file and the checksum string. If the xoml
     /// is regenerated or edited, the class and the checksum have to be produced again with it, or
